@@ -1,0 +1,132 @@
+using System;
+using System.Text;
+using System.Security.Cryptography;
+
+namespace Common.DEncrypt
+{
+    public class DEncrypt
+    {
+        #region Constructor
+        public DEncrypt() { }
+        #endregion
+
+        #region Encrypt method
+        public static string Encrypt(string original)
+        {
+            return Encrypt(original, "KEY_PLACEHOLDER");
+        }
+        #endregion
+
+        #region Decrypt method
+        public static string Decrypt(string original)
+        {
+            return Decrypt(original, "KEY_PLACEHOLDER", Encoding.Default);
+        }
+        #endregion
+
+        #region overloading Encrypt method
+        public static string Encrypt(string original, string key)
+        {
+            byte[] buff = Encoding.Default.GetBytes(original);
+            byte[] kb = Encoding.Default.GetBytes(key);
+            return Convert.ToBase64String(Encrypt(buff, kb));
+        }
+        #endregion
+
+        #region overloading Decrypt method
+        public static string Decrypt(string original, string key)
+        {
+            return Decrypt(original, key, Encoding.Default);
+        }
+        #endregion
+
+        #region overloading Decrypt method
+        public static string Decrypt(string encrypted, string key, Encoding encoding)
+        {
+            byte[] buff = Convert.FromBase64String(encrypted);
+            byte[] kb = Encoding.Default.GetBytes(key);
+            return encoding.GetString(Decrypt(buff, kb));
+        }
+        #endregion
+
+        #region Decrypt method return byte[]
+        public static byte[] Decrypt(byte[] encrypted)
+        {
+            byte[] key = Encoding.Default.GetBytes("KEY_PLACEHOLDER");
+            return Decrypt(encrypted, key);
+
+        }
+        #endregion
+
+        #region Encrypt method return byte[]
+        public static byte[] Encrypt(byte[] original)
+        {
+            byte[] key = Encoding.Default.GetBytes("KEY_PLACEHOLDER");
+            return Encrypt(original, key);
+        }
+        #endregion
+
+        #region MD5 method
+        public static byte[] MakeMD5(byte[] original)
+        {
+            MD5CryptoServiceProvider hashmd5 = new MD5CryptoServiceProvider();
+            byte[] keyhash = hashmd5.ComputeHash(original);
+            hashmd5 = null;
+            return keyhash;
+        }
+        #endregion
+
+        #region overloading Encrypt method
+        public static byte[] Encrypt(byte[] original, byte[] key)
+        {
+            TripleDESCryptoServiceProvider des = new TripleDESCryptoServiceProvider();
+            des.Key = MakeMD5(key);
+            des.Mode = CipherMode.ECB;
+            return des.CreateEncryptor().TransformFinalBlock(original, 0, original.Length);
+        }
+
+        #endregion
+
+        #region overloading Decrypt method
+        public static byte[] Decrypt(byte[] encrypted, byte[] key)
+        {
+            TripleDESCryptoServiceProvider des = new TripleDESCryptoServiceProvider();
+            des.Key = MakeMD5(key);
+            des.Mode = CipherMode.ECB;
+            return des.CreateDecryptor().TransformFinalBlock(encrypted, 0, encrypted.Length);
+        }
+        #endregion
+
+        private static string MD5Encoding(string rawPass)
+        {
+            MD5 md5 = MD5.Create();
+
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(rawPass);
+            byte[] bytesmd5 = md5.ComputeHash(bytes);
+
+            System.Text.StringBuilder result = new System.Text.StringBuilder();
+            foreach (byte tmp in bytesmd5)
+            {
+                result.Append(tmp.ToString("x2"));
+            }
+
+            return result.ToString();
+        }
+
+        public static string MD5Encoding(string rawPass, string signKey)
+        {
+            MD5 md5 = MD5.Create();
+
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(rawPass + MD5Encoding(signKey));
+            byte[] bytesmd5 = md5.ComputeHash(bytes);
+
+            System.Text.StringBuilder result = new System.Text.StringBuilder();
+            foreach (byte tmp in bytesmd5)
+            {
+                result.Append(tmp.ToString("x2"));
+            }
+
+            return result.ToString();
+        }
+    }
+}
