@@ -9,7 +9,7 @@ using System.Drawing;
 
 #region Common
 
-using ZentaZa.Common;
+using Common;
 
 #endregion
 

@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using System.Web;
 using Oauth.TBData;
 using Common.DEncrypt;
+using ZentaZa;
 
 namespace Oauth
 {

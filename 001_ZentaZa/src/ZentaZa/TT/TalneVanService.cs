@@ -714,5 +714,33 @@ namespace ZentaZa.TT {
         public void WebCallOrdersCountAsync(System.Data.DataSet ds) {
             this.WebCallOrdersCountAsync(ds, null);
         }
+        
+        public void WebCallOrdersCountAsync(System.Data.DataSet ds, object userState) {
+            if ((this.WebCallOrdersCountOperationCompleted == null)) {
+                this.WebCallOrdersCountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnWebCallOrdersCountOperationCompleted);
+            }
+            this.InvokeAsync("WebCallOrdersCount", new object[] {
+                        ds}, this.WebCallOrdersCountOperationCompleted, userState);
+        }
+        
+        private void OnWebCallOrdersCountOperationCompleted(object arg) {
+            if ((this.WebCallOrdersCountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.WebCallOrdersCountCompleted(this, new WebCallOrdersCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -308,5 +308,18 @@ namespace Oauth.TalneVanWebService {
         public event BatchOrdersExCompletedEventHandler BatchOrdersExCompleted;
         
         public event LLBatchOrdersExCompletedEventHandler LLBatchOrdersExCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -8,48 +8,6 @@ namespace Oauth.TalneVanWebService {
     
     public partial class TalneVanService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <summary>
-        /// Lock-free subscribe: builds a new invocation list from the snapshot and publishes it
-        /// only if the field still holds that snapshot, so concurrent adds never lose a handler and
-        /// no lock is taken.
-        /// </summary>
-        private static void CombineHandler<T>(ref T field, T value) where T : class {
-            // The casts through object let this generic helper accept any delegate-typed field; T
-            // is always a delegate type here, constrained only to class because C# 5 cannot
-            // constrain to Delegate.
-            T current = field;
-            T previous;
-            do {
-                previous = current;
-                // Delegate.Combine treats a null previous as empty, so the first subscription
-                // stores value itself. Delegates are immutable, so combined is a fresh list and
-                // the old snapshot stays valid for any raiser holding it.
-                T combined = (T)(object)Delegate.Combine((Delegate)(object)previous, (Delegate)(object)value);
-                // CompareExchange returns the value actually found in the field. If another thread
-                // changed it since the snapshot, the loop retries with that newer list; otherwise
-                // the swap succeeded and the loop ends.
-                current = Interlocked.CompareExchange<T>(ref field, combined, previous);
-            } while (current != previous);
-        }
-        
-        /// <summary>
-        /// Mirror of CombineHandler for unsubscribing, with the same snapshot-and-retry loop so a
-        /// concurrent add or remove is never overwritten.
-        /// </summary>
-        private static void RemoveHandler<T>(ref T field, T value) where T : class {
-            T current = field;
-            T previous;
-            do {
-                previous = current;
-                // Delegate.Remove drops only the last occurrence of value, so a handler added
-                // twice must be removed twice. Removing the only handler yields null, and removing
-                // one not present returns previous unchanged, which still ends the loop after one
-                // swap.
-                T remaining = (T)(object)Delegate.Remove((Delegate)(object)previous, (Delegate)(object)value);
-                current = Interlocked.CompareExchange<T>(ref field, remaining, previous);
-            } while (current != previous);
-        }
-        
         /// <remarks/>
         public event showjiApiTestCompletedEventHandler showjiApiTestCompleted {
             // Each event keeps its own backing field, so subscribing to one completion never

@@ -27,12 +27,12 @@ namespace Oauth.TalneVanWebService {
         /// handler attached the result is dropped, and so is any error.
         /// </summary>
         private void OnBatchCallOrdersOperationCompleted(object arg) {
-            if ((this.BatchCallOrdersCompleted != null)) {
+            if ((this.cy != null)) {
                 // The framework always passes InvokeCompletedEventArgs here. Results is in the
                 // same order as the synchronous method: the return value first, then each ref
                 // value.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchCallOrdersCompleted(this, new BatchCallOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cy(this, new BatchCallOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,9 +84,9 @@ namespace Oauth.TalneVanWebService {
         /// A missing handler silently discards both the table and any error.
         /// </summary>
         private void OnBatchLLOrdersOperationCompleted(object arg) {
-            if ((this.BatchLLOrdersCompleted != null)) {
+            if ((this.cz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BatchLLOrdersCompleted(this, new BatchLLOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cz(this, new BatchLLOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace Oauth.TalneVanWebService {
         /// reading results.
         /// </summary>
         private void OnTencentOrdersOperationCompleted(object arg) {
-            if ((this.TencentOrdersCompleted != null)) {
+            if ((this.da != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TencentOrdersCompleted(this, new TencentOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.da(this, new TencentOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace Oauth.TalneVanWebService {
         /// No handler means the returned text and any error are both lost.
         /// </summary>
         private void OnEditOrderRemarkOperationCompleted(object arg) {
-            if ((this.EditOrderRemarkCompleted != null)) {
+            if ((this.db != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EditOrderRemarkCompleted(this, new EditOrderRemarkCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.db(this, new EditOrderRemarkCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace Oauth.TalneVanWebService {
         /// call came from the UI thread.
         /// </summary>
         private void OnTelNumAreaOperationCompleted(object arg) {
-            if ((this.TelNumAreaCompleted != null)) {
+            if ((this.dc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TelNumAreaCompleted(this, new TelNumAreaCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dc(this, new TelNumAreaCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace Oauth.TalneVanWebService {
         /// Results are only surfaced if a handler is attached at the time of completion.
         /// </summary>
         private void OnGuHuaiTestOperationCompleted(object arg) {
-            if ((this.GuHuaiTestCompleted != null)) {
+            if ((this.dd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GuHuaiTestCompleted(this, new GuHuaiTestCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dd(this, new GuHuaiTestCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace Oauth.TalneVanWebService {
         }
         
         private void OnshowjiApiTestOperationCompleted(object arg) {
-            if ((this.showjiApiTestCompleted != null)) {
+            if ((this.de != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.showjiApiTestCompleted(this, new showjiApiTestCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.de(this, new showjiApiTestCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace Oauth.TalneVanWebService {
         /// for every outcome.
         /// </summary>
         private void OnCallParsOperationCompleted(object arg) {
-            if ((this.CallParsCompleted != null)) {
+            if ((this.df != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CallParsCompleted(this, new CallParsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.df(this, new CallParsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace Oauth.TalneVanWebService {
         /// Dropped silently when nothing is subscribed.
         /// </summary>
         private void OnAppendCallOrderOperationCompleted(object arg) {
-            if ((this.AppendCallOrderCompleted != null)) {
+            if ((this.dg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AppendCallOrderCompleted(this, new AppendCallOrderCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dg(this, new AppendCallOrderCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace Oauth.TalneVanWebService {
         /// No subscriber means the reply is lost.
         /// </summary>
         private void OnCallParsLineOperationCompleted(object arg) {
-            if ((this.CallParsLineCompleted != null)) {
+            if ((this.dh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CallParsLineCompleted(this, new CallParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dh(this, new CallParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace Oauth.TalneVanWebService {
         /// Raised for every outcome, including faults.
         /// </summary>
         private void OnCallOtherParsLineOperationCompleted(object arg) {
-            if ((this.CallOtherParsLineCompleted != null)) {
+            if ((this.di != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CallOtherParsLineCompleted(this, new CallOtherParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.di(this, new CallOtherParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -445,9 +445,9 @@ namespace Oauth.TalneVanWebService {
         /// The result is discarded if no handler is attached.
         /// </summary>
         private void OnLLCallOtherParsLineOperationCompleted(object arg) {
-            if ((this.LLCallOtherParsLineCompleted != null)) {
+            if ((this.dj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LLCallOtherParsLineCompleted(this, new LLCallOtherParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dj(this, new LLCallOtherParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -481,9 +481,9 @@ namespace Oauth.TalneVanWebService {
         /// Handlers must look at Error first. A fault here carries no result string.
         /// </summary>
         private void OnVerPayPwdOperationCompleted(object arg) {
-            if ((this.VerPayPwdCompleted != null)) {
+            if ((this.dk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VerPayPwdCompleted(this, new VerPayPwdCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dk(this, new VerPayPwdCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Oauth.TalneVanWebService {
         /// If no handler is attached, the recharge outcome, including a failure, is discarded.
         /// </summary>
         private void OnCallsRechargeOperationCompleted(object arg) {
-            if ((this.CallsRechargeCompleted != null)) {
+            if ((this.dl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CallsRechargeCompleted(this, new CallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dl(this, new CallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -551,9 +551,9 @@ namespace Oauth.TalneVanWebService {
         /// Outcome lost without a subscriber.
         /// </summary>
         private void OnLLCallsRechargeOperationCompleted(object arg) {
-            if ((this.LLCallsRechargeCompleted != null)) {
+            if ((this.dm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LLCallsRechargeCompleted(this, new LLCallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dm(this, new LLCallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -585,9 +585,9 @@ namespace Oauth.TalneVanWebService {
         /// Raised for success, fault and cancellation.
         /// </summary>
         private void OnOffLine_CallsRechargeOperationCompleted(object arg) {
-            if ((this.OffLine_CallsRechargeCompleted != null)) {
+            if ((this.dn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.OffLine_CallsRechargeCompleted(this, new OffLine_CallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dn(this, new OffLine_CallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -619,9 +619,9 @@ namespace Oauth.TalneVanWebService {
         /// Handlers should check Error before using the settings.
         /// </summary>
         private void OnUserConfigOperationCompleted(object arg) {
-            if ((this.UserConfigCompleted != null)) {
+            if ((this.dp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserConfigCompleted(this, new UserConfigCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dp(this, new UserConfigCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -654,9 +654,9 @@ namespace Oauth.TalneVanWebService {
         /// A lost event here means the caller never learns whether the save took effect.
         /// </summary>
         private void OnUpdateUserConfigOperationCompleted(object arg) {
-            if ((this.UpdateUserConfigCompleted != null)) {
+            if ((this.dq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateUserConfigCompleted(this, new UpdateUserConfigCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dq(this, new UpdateUserConfigCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -688,9 +688,9 @@ namespace Oauth.TalneVanWebService {
         /// Dropped silently when nothing is subscribed.
         /// </summary>
         private void OnPlantBlanceOperationCompleted(object arg) {
-            if ((this.PlantBlanceCompleted != null)) {
+            if ((this.dr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PlantBlanceCompleted(this, new PlantBlanceCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.dr(this, new PlantBlanceCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -721,6 +721,125 @@ namespace Oauth.TalneVanWebService {
             this.InvokeAsync("CheckOrder", new object[] {
                         orderId,
                         Num}, this.CheckOrderOperationCompleted, userState);
+        }
+        
+        private void OnCheckOrderOperationCompleted(object arg) {
+            if ((this.du != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.du(this, new CheckOrderCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoginVer", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string LoginVer(System.Data.DataSet ds) {
+            object[] results = this.Invoke("LoginVer", new object[] {
+                        ds});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ParLimit", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ParLimit(System.Data.DataSet ds) {
+            object[] results = this.Invoke("ParLimit", new object[] {
+                        ds});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LLParLimit", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string LLParLimit(System.Data.DataSet ds) {
+            object[] results = this.Invoke("LLParLimit", new object[] {
+                        ds});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CallOrders", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable CallOrders(System.Data.DataSet ds, ref int pageCount, ref int count) {
+            object[] results = this.Invoke("CallOrders", new object[] {
+                        ds,
+                        pageCount,
+                        count});
+            pageCount = ((int)(results[1]));
+            count = ((int)(results[2]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/BatchCallOrders", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable BatchCallOrders(System.Data.DataSet ds, ref int pageCount, ref int count) {
+            object[] results = this.Invoke("BatchCallOrders", new object[] {
+                        ds,
+                        pageCount,
+                        count});
+            pageCount = ((int)(results[1]));
+            count = ((int)(results[2]));
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetGameSource", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet GetGameSource(System.Data.DataSet ds) {
+            object[] results = this.Invoke("GetGameSource", new object[] {
+                        ds});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SubmitGameOrder", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SubmitGameOrder(System.Data.DataSet ds) {
+            object[] results = this.Invoke("SubmitGameOrder", new object[] {
+                        ds});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LLProductStatus", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string LLProductStatus(string id) {
+            object[] results = this.Invoke("LLProductStatus", new object[] {
+                        id});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PublicPayProducePrice", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet PublicPayProducePrice(System.Data.DataSet ds) {
+            object[] results = this.Invoke("PublicPayProducePrice", new object[] {
+                        ds});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PublicRecharge", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string PublicRecharge(System.Data.DataSet ds) {
+            object[] results = this.Invoke("PublicRecharge", new object[] {
+                        ds});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ExistBindShop", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ExistBindShop(System.Data.DataSet ds) {
+            object[] results = this.Invoke("ExistBindShop", new object[] {
+                        ds});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/addBindShop", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string addBindShop(System.Data.DataSet ds) {
+            object[] results = this.Invoke("addBindShop", new object[] {
+                        ds});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EditBindShop", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string EditBindShop(System.Data.DataSet ds) {
+            object[] results = this.Invoke("EditBindShop", new object[] {
+                        ds});
+            return ((string)(results[0]));
         }
     }
 }
