@@ -33,9 +33,9 @@ public class Platform
     static readonly int[] Pars = { 10, 20, 30, 50, 100, 200, 300, 500 };
     static readonly Dictionary<string, string[]> Packages = new Dictionary<string, string[]>
     {
-        ["移动"] = new[] { "10M", "30M", "70M", "150M", "500M" },
-        ["联通"] = new[] { "20M", "50M", "100M", "200M", "500M" },
-        ["电信"] = new[] { "5M", "10M", "30M", "50M", "100M" },
+        ["移动"] = new[] { "10", "30", "50", "100" },
+        ["联通"] = new[] { "20", "50", "100" },
+        ["电信"] = new[] { "10", "30", "50", "100" },
     };
 
     public Platform()
@@ -50,8 +50,7 @@ public class Platform
             }
             foreach (var pkg in Packages[op])
             {
-                decimal mb = decimal.Parse(pkg.TrimEnd('M'));
-                products.Add(new Product { Id = ++id, Kind = "流量", Operator = op, Par = pkg, Supplier = "822", Price = Math.Round(3m + mb * 0.05m, 2), Name = op + pkg + "全国流量包", Remark = "当月有效，<b>即时到账</b>" });
+                products.Add(new Product { Id = ++id, Kind = "流量", Operator = op, Par = pkg, Supplier = "822", Price = Math.Round(3m + int.Parse(pkg) * 0.05m, 2), Name = op + pkg + "M全国流量包", Remark = "当月有效，<b>即时到账</b>" });
             }
         }
     }

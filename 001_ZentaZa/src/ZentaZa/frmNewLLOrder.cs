@@ -244,61 +244,61 @@ namespace ZentaZa
                     if (e.KeyValue == 48 || e.KeyValue == 96)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/0.wav ";
+                        player.SoundLocation = "Sound/0.wav";
                         player.PlaySync();
                     }
                     if (e.KeyValue == 49 || e.KeyValue == 97)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/1.wav ";
+                        player.SoundLocation = "Sound/1.wav";
                         player.PlaySync();
                     }
                     if (e.KeyValue == 50 || e.KeyValue == 98)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/2.wav ";
+                        player.SoundLocation = "Sound/2.wav";
                         player.PlaySync();
                     }
                     if (e.KeyValue == 51 || e.KeyValue == 99)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/3.wav ";
+                        player.SoundLocation = "Sound/3.wav";
                         player.PlaySync();
                     }
                     if (e.KeyValue == 52 || e.KeyValue == 100)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/4.wav ";
+                        player.SoundLocation = "Sound/4.wav";
                         player.PlaySync();
                     }
                     if (e.KeyValue == 53 || e.KeyValue == 101)
                     {
                          System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/5.wav ";
+                        player.SoundLocation = "Sound/5.wav";
                         player.PlaySync();
                     }
                     if (e.KeyValue == 54 || e.KeyValue == 102)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/6.wav ";
+                        player.SoundLocation = "Sound/6.wav";
                         player.PlaySync();
                     }
                     if (e.KeyValue == 55 || e.KeyValue == 103)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/7.wav ";
+                        player.SoundLocation = "Sound/7.wav";
                         player.PlaySync();
                     }
                     if (e.KeyValue == 56 || e.KeyValue == 104)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/8.wav ";
+                        player.SoundLocation = "Sound/8.wav";
                         player.PlaySync();
                     }
                     if (e.KeyValue == 57 || e.KeyValue == 105)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-                        player.SoundLocation = "Sound/9.wav ";
+                        player.SoundLocation = "Sound/9.wav";
                         player.PlaySync();
                     }
                 }

@@ -293,14 +293,14 @@ namespace ZentaZa
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         // The path is relative, so it resolves against the process working
                         // directory, not the executable folder.
-                        p.SoundLocation = "Sound/0.wav ";
+                        p.SoundLocation = "Sound/0.wav";
                         p.PlaySync();
                     }
 
                     if (e.KeyValue == 49 || e.KeyValue == 97)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
-                        p.SoundLocation = "Sound/1.wav ";
+                        p.SoundLocation = "Sound/1.wav";
                         p.PlaySync();
                     }
 
@@ -308,7 +308,7 @@ namespace ZentaZa
                     if (e.KeyValue == 50 || e.KeyValue == 98)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
-                        p.SoundLocation = "Sound/2.wav ";
+                        p.SoundLocation = "Sound/2.wav";
                         p.PlaySync();
                     }
 
@@ -316,7 +316,7 @@ namespace ZentaZa
                     if (e.KeyValue == 51 || e.KeyValue == 99)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
-                        p.SoundLocation = "Sound/3.wav ";
+                        p.SoundLocation = "Sound/3.wav";
                         p.PlaySync();
                     }
 
@@ -324,7 +324,7 @@ namespace ZentaZa
                     if (e.KeyValue == 52 || e.KeyValue == 100)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
-                        p.SoundLocation = "Sound/4.wav ";
+                        p.SoundLocation = "Sound/4.wav";
                         p.PlaySync();
                     }
 
@@ -332,7 +332,7 @@ namespace ZentaZa
                     if (e.KeyValue == 53 || e.KeyValue == 101)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
-                        p.SoundLocation = "Sound/5.wav ";
+                        p.SoundLocation = "Sound/5.wav";
                         p.PlaySync();
                     }
 
@@ -340,7 +340,7 @@ namespace ZentaZa
                     if (e.KeyValue == 54 || e.KeyValue == 102)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
-                        p.SoundLocation = "Sound/6.wav ";
+                        p.SoundLocation = "Sound/6.wav";
                         p.PlaySync();
                     }
 
@@ -348,7 +348,7 @@ namespace ZentaZa
                     if (e.KeyValue == 55 || e.KeyValue == 103)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
-                        p.SoundLocation = "Sound/7.wav ";
+                        p.SoundLocation = "Sound/7.wav";
                         p.PlaySync();
                     }
 
@@ -356,7 +356,7 @@ namespace ZentaZa
                     if (e.KeyValue == 56 || e.KeyValue == 104)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
-                        p.SoundLocation = "Sound/8.wav ";
+                        p.SoundLocation = "Sound/8.wav";
                         p.PlaySync();
                     }
 
@@ -364,7 +364,7 @@ namespace ZentaZa
                     if (e.KeyValue == 57 || e.KeyValue == 105)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
-                        p.SoundLocation = "Sound/9.wav ";
+                        p.SoundLocation = "Sound/9.wav";
                         p.PlaySync();
                     }
 

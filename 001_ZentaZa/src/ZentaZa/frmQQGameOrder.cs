@@ -732,61 +732,61 @@ namespace ZentaZa
                     if (e.KeyValue == 48 || e.KeyValue == 96)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/0.wav ";
+                        p.SoundLocation = "Sound/0.wav";
                         p.PlaySync();
                     }
                     if (e.KeyValue == 49 || e.KeyValue == 97)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/1.wav ";
+                        p.SoundLocation = "Sound/1.wav";
                         p.PlaySync();
                     }
                     if (e.KeyValue == 50 || e.KeyValue == 98)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/2.wav ";
+                        p.SoundLocation = "Sound/2.wav";
                         p.PlaySync();
                     } 
                     if (e.KeyValue == 51 || e.KeyValue == 99)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/3.wav ";
+                        p.SoundLocation = "Sound/3.wav";
                         p.PlaySync();
                     }
                     if (e.KeyValue == 52 || e.KeyValue == 100)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/4.wav ";
+                        p.SoundLocation = "Sound/4.wav";
                         p.PlaySync();
                     }
                     if (e.KeyValue == 53 || e.KeyValue == 101)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/5.wav ";
+                        p.SoundLocation = "Sound/5.wav";
                         p.PlaySync();
                     }
                     if (e.KeyValue == 54 || e.KeyValue == 102)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/6.wav ";
+                        p.SoundLocation = "Sound/6.wav";
                         p.PlaySync();
                     }
                     if (e.KeyValue == 55 || e.KeyValue == 103)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/7.wav ";
+                        p.SoundLocation = "Sound/7.wav";
                         p.PlaySync();
                     }
                     if (e.KeyValue == 56 || e.KeyValue == 104)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/8.wav ";
+                        p.SoundLocation = "Sound/8.wav";
                         p.PlaySync();
                     }
                     if (e.KeyValue == 57 || e.KeyValue == 105)
                     {
                         SoundPlayer p = new SoundPlayer();
-                        p.SoundLocation = "Sound/9.wav ";
+                        p.SoundLocation = "Sound/9.wav";
                         p.PlaySync();
                     }
                 }
