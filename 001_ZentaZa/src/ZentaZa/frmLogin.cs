@@ -28,7 +28,7 @@ namespace ZentaZa
         {
             INIFile.path = Application.StartupPath + "/login.ini";
             string Line = INIFile.IniReadValue("config", "Line");
-            if (Line == "0" || Line == "")
+            if (Line == "0")
             {
                 Util.Lines = 0;
             }
