@@ -36,7 +36,7 @@ public static class Games
 
     public static Game Find(string productId) => All.FirstOrDefault(g => g.Id.ToString() == productId);
 
-    public static DataSet Source(object user, string line)
+    public static DataSet Source(string line)
     {
         var table = new DataTable("Games");
         table.Columns.Add("ProductID", typeof(int));

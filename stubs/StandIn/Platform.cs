@@ -22,6 +22,7 @@ public class Platform
     readonly Dictionary<string, (string UserId, int Id)> shops = new Dictionary<string, (string, int)>();
     readonly Dictionary<string, string> oauths = new Dictionary<string, string>();
     int sequence;
+    const string Expired = "1001|登录已失效，请重新登录";
 
     // Number segments: the first seven digits of a mobile number, or a fixed line's area code.
     static readonly Dictionary<string, string> Segments = new Dictionary<string, string>
@@ -84,7 +85,7 @@ public class Platform
                     int pageCount, count;
                     var table = Orders(r, r.Operation == "BatchCallOrders", out pageCount, out count);
                     return SoapReply.Write(r.Operation, table, ("pageCount", pageCount), ("count", count));
-                case "GetGameSource": return SoapReply.Write(r.Operation, Games.Source(RequireSession(r), r["Line"]));
+                case "GetGameSource": RequireSession(r); return SoapReply.Write(r.Operation, Games.Source(r["Line"]));
                 case "SubmitGameOrder": return SoapReply.Write(r.Operation, SubmitGameOrder(r));
                 case "PublicPayProducePrice": return SoapReply.Write(r.Operation, PublicPrice(r));
                 case "PublicRecharge": return SoapReply.Write(r.Operation, PublicRecharge(r));
@@ -184,7 +185,7 @@ public class Platform
         var user = Session(r);
         if (user == null)
         {
-            return "1001|登录已失效，请重新登录";
+            return Expired;
         }
         var product = products.FirstOrDefault(p => p.Kind == kind && p.Id.ToString() == r["ProductId"] && p.Par == r["Par"]);
         if (product == null)
@@ -199,7 +200,7 @@ public class Platform
         var user = Session(r);
         if (user == null)
         {
-            return "1001|登录已失效，请重新登录";
+            return Expired;
         }
         var game = Games.Find(r["ProductID"]);
         int count = int.TryParse(r["BuyCount"], out var c) ? c : 0;
@@ -232,7 +233,7 @@ public class Platform
         var user = Session(r);
         if (user == null)
         {
-            return "1001|登录已失效，请重新登录";
+            return Expired;
         }
         var utility = Utilities.Product(r["cardid"]);
         if (utility == null || r["ProductID"] != "PUB" + r["cardid"] || !decimal.TryParse(r["cardnum"], out var amount) || amount <= 0)
@@ -277,7 +278,7 @@ public class Platform
     string ExistBindShop(SoapRequest r)
     {
         var user = Session(r);
-        if (user == null) return "1001|登录已失效，请重新登录";
+        if (user == null) return Expired;
         if (r["AccountName"].Length == 0) return "1004";
         if (shops.TryGetValue(r["AccountName"], out var shop)) return shop.UserId == user.Id ? "0000" : "1005";
         return "1001";
@@ -286,7 +287,7 @@ public class Platform
     string BindShop(SoapRequest r, bool edit)
     {
         var user = Session(r);
-        if (user == null) return "1001|登录已失效，请重新登录";
+        if (user == null) return Expired;
         if (!Signed(user, r["Sign"], r["Token"] + r["Mac"] + r["TBAccount"] + r["SessionID"], "SIGN_KEY_PLACEHOLDER"))
         {
             return "1002|支付密码错误";

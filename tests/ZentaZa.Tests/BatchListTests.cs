@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,7 +14,7 @@ namespace ZentaZa.Tests
                 Ui.Control<TextBox>(order, "txtReNum").Text = number;
                 Ui.Control<TextBox>(order, "txtConfimNum").Text = number;
                 Ui.Call(order, "txtReNum_Leave");
-                typeof(frmNewOrder).GetMethod("rb_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(order, new object[] { Ui.Control<RadioButton>(order, "rb20"), null });
+                Ui.Call(order, "rb_Click", Ui.Control<RadioButton>(order, "rb20"));
                 Ui.Control<TextBox>(order, "txtParPwd").Text = "888888";
                 Ui.Call(order, "btnSure_Click");
             }

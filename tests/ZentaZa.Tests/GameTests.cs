@@ -8,14 +8,9 @@ namespace ZentaZa.Tests
     /// <summary>Game and QQ-game recharge through frmGameOrder and frmQQGameOrder.</summary>
     public class GameTests
     {
-        static string[] Items(ComboBox box)
-        {
-            return box.Items.Cast<object>().Select(i => i.ToString()).ToArray();
-        }
-
         static void Choose(ComboBox games, string name)
         {
-            games.SelectedIndex = Items(games).ToList().IndexOf(name);
+            games.SelectedIndex = Ui.Items(games).ToList().IndexOf(name);
             Application.DoEvents();
         }
 
@@ -41,33 +36,33 @@ namespace ZentaZa.Tests
                 var games = Ui.Control<ComboBox>(form, "comboBox1");
                 var areas = Ui.Control<ComboBox>(form, "comboBox2");
                 var servers = Ui.Control<ComboBox>(form, "comboBox3");
-                Assert.Equal(new[] { "--请选择--", "征途点卡", "穿越火线点券", "穿越火线微信区" }, Items(games));
+                Assert.Equal(new[] { "--请选择--", "征途点卡", "穿越火线点券", "穿越火线微信区" }, Ui.Items(games));
 
                 Choose(games, "征途点卡");
                 Assert.Equal("10-500", Ui.Control<Label>(form, "lblAmount").Text);
                 Assert.Equal("0.92", Ui.Control<Label>(form, "lblPrice").Text);
-                Assert.Equal(new[] { "电信区", "网通区" }, Items(areas));
-                Assert.Equal(new[] { "龙腾", "凤舞" }, Items(servers));
+                Assert.Equal(new[] { "电信区", "网通区" }, Ui.Items(areas));
+                Assert.Equal(new[] { "龙腾", "凤舞" }, Ui.Items(servers));
                 areas.SelectedIndex = 1;
                 Application.DoEvents();
-                Assert.Equal(new[] { "天下" }, Items(servers));
+                Assert.Equal(new[] { "天下" }, Ui.Items(servers));
 
                 Choose(games, "穿越火线微信区");
-                Assert.Equal(new[] { "电信一区", "网通一区" }, Items(areas));
-                Assert.Equal(new[] { "广东一区", "广东二区" }, Items(servers));
+                Assert.Equal(new[] { "电信一区", "网通一区" }, Ui.Items(areas));
+                Assert.Equal(new[] { "广东一区", "广东二区" }, Ui.Items(servers));
 
                 Choose(games, "穿越火线点券");
-                Assert.Equal(new[] { "电信一区", "网通一区" }, Items(areas));
+                Assert.Equal(new[] { "电信一区", "网通一区" }, Ui.Items(areas));
                 areas.SelectedIndex = 1;
                 Application.DoEvents();
-                Assert.Equal(new[] { "北京一区" }, Items(servers));
+                Assert.Equal(new[] { "北京一区" }, Ui.Items(servers));
                 string result = Submit(form, "20");
                 Assert.Matches("^提交成功！订单号：[0-9]{18}$", result);
                 Assert.StartsWith("充值游戏：穿越火线点券\n游戏帐号：12345678\n购买数量：20元", Ui.Messages[Ui.Messages.Count - 2]);
 
                 Ui.Control<TextBox>(form, "txtKey").Text = "穿越";
                 Ui.Call(form, "btnSearch_Click");
-                Assert.Equal(new[] { "--请选择--", "穿越火线点券", "穿越火线微信区" }, Items(games));
+                Assert.Equal(new[] { "--请选择--", "穿越火线点券", "穿越火线微信区" }, Ui.Items(games));
                 form.Close();
             });
         }
@@ -80,14 +75,14 @@ namespace ZentaZa.Tests
                 Ui.LoginDemo();
                 var form = Ui.Open(new frmQQGameOrder());
                 var games = Ui.Control<ComboBox>(form, "comboBox1");
-                Assert.Equal(new[] { "--请选择--", "QQ三国游戏币", "英雄联盟点券", "英雄联盟微信区" }, Items(games));
+                Assert.Equal(new[] { "--请选择--", "QQ三国游戏币", "英雄联盟点券", "英雄联盟微信区" }, Ui.Items(games));
                 Choose(games, "英雄联盟点券");
-                Assert.Equal(new[] { "电信", "网通" }, Items(Ui.Control<ComboBox>(form, "comboBox2")));
-                Assert.Equal(new[] { "艾欧尼亚", "祖安" }, Items(Ui.Control<ComboBox>(form, "comboBox3")));
+                Assert.Equal(new[] { "电信", "网通" }, Ui.Items(Ui.Control<ComboBox>(form, "comboBox2")));
+                Assert.Equal(new[] { "艾欧尼亚", "祖安" }, Ui.Items(Ui.Control<ComboBox>(form, "comboBox3")));
                 Assert.Matches("^提交成功！订单号：[0-9]{18}$", Submit(form, "50"));
 
                 Choose(games, "QQ三国游戏币");
-                Assert.Equal(new[] { "南方区", "北方区" }, Items(Ui.Control<ComboBox>(form, "comboBox2")));
+                Assert.Equal(new[] { "南方区", "北方区" }, Ui.Items(Ui.Control<ComboBox>(form, "comboBox2")));
                 Ui.Control<CheckBox>(form, "chbVoice").Checked = true;
                 Ui.Messages.Clear();
                 form.GetType().GetMethod("txtAccount_KeyUp", BindingFlags.NonPublic | BindingFlags.Instance)

@@ -15,19 +15,13 @@ namespace ZentaZa.Tests
             return segment + new Random().Next(1000, 9999);
         }
 
-        static void Click(object form, string handler, object sender)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { sender, EventArgs.Empty });
-            Application.DoEvents();
-        }
-
         /// <summary>Places a phone-bill order through frmNewOrder and returns its order number.</summary>
         static string PlacePhoneOrder(frmNewOrder form, string number, string button)
         {
             Ui.Control<TextBox>(form, "txtReNum").Text = number;
             Ui.Control<TextBox>(form, "txtConfimNum").Text = number;
             Ui.Call(form, "txtReNum_Leave");
-            Click(form, "rb_Click", Ui.Control<RadioButton>(form, button));
+            Ui.Call(form, "rb_Click", Ui.Control<RadioButton>(form, button));
             Ui.Control<TextBox>(form, "txtParPwd").Text = "888888";
             Ui.Messages.Clear();
             Ui.Call(form, "btnSure_Click");
@@ -72,7 +66,7 @@ namespace ZentaZa.Tests
                 Ui.Control<CheckBox>(form, "chbIsShwowPrice").Checked = false;
                 Ui.Control<TextBox>(form, "txtReNum").Text = "18601010000";
                 Ui.Call(form, "txtReNum_Leave");
-                Click(form, "rb_Click", Ui.Control<RadioButton>(form, "rb100"));
+                Ui.Call(form, "rb_Click", Ui.Control<RadioButton>(form, "rb100"));
                 var lines = Ui.Control<ComboBox>(form, "cbLine");
                 Assert.Equal(2, lines.Items.Count);
                 Assert.DoesNotContain("成本价", lines.Items[0].ToString());
@@ -155,7 +149,7 @@ namespace ZentaZa.Tests
                 Ui.Call(form, "txtReNum_Leave");
                 Assert.Equal("10,30,50,100", Ui.Control<RichTextBox>(form, "txtParLimit").Text);
                 Assert.Equal("10", Ui.Control<TextBox>(form, "txtOtherPar").Text);
-                Click(form, "rb_Click", Ui.Control<RadioButton>(form, "rb30"));
+                Ui.Call(form, "rb_Click", Ui.Control<RadioButton>(form, "rb30"));
                 Assert.Equal("电信30M全国流量包", Ui.Control<Label>(form, "label14").Text);
                 Assert.Equal("4.50", Ui.Control<TextBox>(form, "txtMoney").Text);
                 Ui.Control<TextBox>(form, "txtParPwd").Text = "888888";

@@ -7,15 +7,10 @@ namespace ZentaZa.Tests
     /// <summary>Public-utility payment through frmPublicOrder.</summary>
     public class PublicPayTests
     {
-        static string[] Items(ComboBox box)
-        {
-            return box.Items.Cast<object>().Select(i => i.ToString()).ToArray();
-        }
-
         static void Pick(Form form, string combo, string text)
         {
             var box = Ui.Control<ComboBox>(form, combo);
-            box.SelectedIndex = Items(box).ToList().IndexOf(text);
+            box.SelectedIndex = Ui.Items(box).ToList().IndexOf(text);
             Application.DoEvents();
         }
 
@@ -39,15 +34,15 @@ namespace ZentaZa.Tests
             {
                 Ui.LoginDemo();
                 var form = Ui.Open(new frmPublicOrder());
-                Assert.Equal(new[] { "--请选择--", "广东", "北京" }, Items(Ui.Control<ComboBox>(form, "cmbProvince")));
+                Assert.Equal(new[] { "--请选择--", "广东", "北京" }, Ui.Items(Ui.Control<ComboBox>(form, "cmbProvince")));
                 Pick(form, "cmbProvince", "广东");
-                Assert.Equal(new[] { "--请选择--", "广州", "深圳" }, Items(Ui.Control<ComboBox>(form, "cmbCity")));
+                Assert.Equal(new[] { "--请选择--", "广州", "深圳" }, Ui.Items(Ui.Control<ComboBox>(form, "cmbCity")));
                 Pick(form, "cmbCity", "广州");
-                Assert.Equal(new[] { "--请选择--", "水费", "电费", "燃气费" }, Items(Ui.Control<ComboBox>(form, "cmbProject")));
+                Assert.Equal(new[] { "--请选择--", "水费", "电费", "燃气费" }, Ui.Items(Ui.Control<ComboBox>(form, "cmbProject")));
                 Pick(form, "cmbProject", "电费");
-                Assert.Equal(new[] { "--请选择--", "广州供电局" }, Items(Ui.Control<ComboBox>(form, "cmbEn")));
+                Assert.Equal(new[] { "--请选择--", "广州供电局" }, Ui.Items(Ui.Control<ComboBox>(form, "cmbEn")));
                 Pick(form, "cmbEn", "广州供电局");
-                Assert.Equal(new[] { "--请选择--", "广州电费缴费" }, Items(Ui.Control<ComboBox>(form, "comboBox1")));
+                Assert.Equal(new[] { "--请选择--", "广州电费缴费" }, Ui.Items(Ui.Control<ComboBox>(form, "comboBox1")));
                 Pick(form, "comboBox1", "广州电费缴费");
                 Ui.Control<TextBox>(form, "textBox3").Text = "1234567890";
                 Ui.Control<TextBox>(form, "textBox4").Text = "100";

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Common;
 
 namespace ZentaZa.Tests
 {
@@ -76,10 +75,16 @@ namespace ZentaZa.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
         }
 
-        public static void Call(object form, string handler)
+        /// <summary>Runs a form's event handler, with the form as sender unless one is given.</summary>
+        public static void Call(object form, string handler, object sender = null)
         {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sender ?? form, EventArgs.Empty });
             Application.DoEvents();
+        }
+
+        public static string[] Items(ComboBox box)
+        {
+            return box.Items.Cast<object>().Select(i => i.ToString()).ToArray();
         }
 
         public static T Open<T>(T form) where T : Form
