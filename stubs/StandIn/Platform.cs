@@ -146,7 +146,9 @@ public class Platform
             table.Columns.Add("ProductName");
             table.Columns.Add("Remark");
         }
-        foreach (var p in products.Where(p => p.Kind == kind && p.Operator == r["Operators"] && p.Par == r["Par"]))
+        // A fixed line's recharge type names its operator (1 联通固话, 2 电信固话); a mobile number's comes from its lookup.
+        string op = r["RechargeType"] == "1" ? "联通" : r["RechargeType"] == "2" ? "电信" : r["Operators"];
+        foreach (var p in products.Where(p => p.Kind == kind && p.Operator == op && p.Par == r["Par"]))
         {
             table.Rows.Add(kind == "话费" ? new object[] { p.Id, p.Supplier, p.Price } : new object[] { p.Id, p.Price, p.Name, p.Remark });
         }
