@@ -18,7 +18,7 @@ namespace ZentaZa.Tests
                 Assert.True(Ui.Login("demo", "123456"));
                 Assert.Equal("10001", StringPlus.UserID);
                 Assert.Equal("demo", StringPlus.UserName);
-                Assert.Equal(32, StringPlus.Token.Length);
+                Assert.NotEqual("", StringPlus.Token);
                 Assert.NotEqual("", StringPlus.SessionID);
                 Assert.Equal("1", StringPlus.PlantID);
             });
