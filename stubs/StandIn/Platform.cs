@@ -123,6 +123,11 @@ public class Platform
     string ParLimit(SoapRequest r, bool data)
     {
         RequireSession(r);
+        // 电信固话 (recharge type 2) has no area lookup, so its phone-bill face values come without a province.
+        if (!data && r["RechargeType"] == "2")
+        {
+            return string.Join(",", Pars);
+        }
         if (!Segments.Values.Any(a => a.StartsWith(r["Province"] + "|" + r["Operators"] + "|")) || r["Province"].Length == 0)
         {
             return "";
