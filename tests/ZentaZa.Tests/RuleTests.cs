@@ -54,6 +54,8 @@ namespace ZentaZa.Tests
             Assert.Equal("充值123", DEncrypt.Decrypt(DEncrypt.Encrypt("充值123")));
             Assert.Equal("abc", DEncrypt.Decrypt(DEncrypt.Encrypt("abc", "k1"), "k1"));
             Assert.Equal("abc", DESEncrypt.Decrypt(DESEncrypt.Encrypt("abc")));
+            Assert.NotEqual(DEncrypt.Encrypt("abcdefghabcdefgh"), DEncrypt.Encrypt("abcdefghabcdefgh"));
+            Assert.NotEqual(DESEncrypt.Encrypt("abc"), DESEncrypt.Encrypt("abc"));
             string signed = DEncrypt.MD5Encoding("888888", "SIGN_SALT_PLACEHOLDER");
             Assert.Equal(32, signed.Length);
             Assert.NotEqual(signed, DEncrypt.MD5Encoding("888888", "YOUR_SIGN_KEY"));

@@ -16,12 +16,16 @@ namespace Common.DEncrypt {
         }
 
         public static string Encrypt(string Text, string sKey) {
-            DESCryptoServiceProvider des = new DESCryptoServiceProvider();
+            Aes des = Aes.Create();
             byte[] inputByteArray = Encoding.Default.GetBytes(Text);
-            des.Key = System.Text.Encoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
-            des.IV = System.Text.Encoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
-         
+            // AES-256 with a key stretched from sKey over a fresh salt, and a fresh IV; salt and IV lead the output.
+            Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(sKey, 16, 10000);
+            des.Key = kdf.GetBytes(32);
+            des.GenerateIV();
+
             MemoryStream ms = new MemoryStream();
+            ms.Write(kdf.Salt, 0, 16);
+            ms.Write(des.IV, 0, 16);
             CryptoStream cs = new CryptoStream(ms, des.CreateEncryptor(), CryptoStreamMode.Write);
             cs.Write(inputByteArray, 0, inputByteArray.Length);
             cs.FlushFinalBlock();
@@ -37,7 +41,7 @@ namespace Common.DEncrypt {
         }
 
         public static string Decrypt(string Text, string sKey) {
-            DESCryptoServiceProvider des = new DESCryptoServiceProvider();
+            Aes des = Aes.Create();
             int len;
             len = Text.Length / 2;
             byte[] inputByteArray = new byte[len];
@@ -47,12 +51,16 @@ namespace Common.DEncrypt {
                 inputByteArray[x] = (byte)i;
             }
 
-            des.Key = System.Text.Encoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
-            des.IV = System.Text.Encoding.ASCII.GetBytes(System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(sKey, "md5").Substring(0, 8));
-         
+            byte[] salt = new byte[16];
+            byte[] iv = new byte[16];
+            Array.Copy(inputByteArray, 0, salt, 0, 16);
+            Array.Copy(inputByteArray, 16, iv, 0, 16);
+            des.Key = new Rfc2898DeriveBytes(sKey, salt, 10000).GetBytes(32);
+            des.IV = iv;
+
             MemoryStream ms = new MemoryStream();
             CryptoStream cs = new CryptoStream(ms, des.CreateDecryptor(), CryptoStreamMode.Write);
-            cs.Write(inputByteArray, 0, inputByteArray.Length);
+            cs.Write(inputByteArray, 32, inputByteArray.Length - 32);
             cs.FlushFinalBlock();
             return System.Text.Encoding.Default.GetString(ms.ToArray());
         }
