@@ -54,6 +54,7 @@ namespace Oauth
                         webBrowser1.DocumentCompleted -= new WebBrowserDocumentCompletedEventHandler(webBrowser1_DocumentCompleted);
                         is_close = true;
                         Application.Exit();
+                        return;
                     }
 
                     StringBuilder sbPlant = new StringBuilder();
@@ -339,7 +340,7 @@ namespace Oauth
             {
                 StringPlus.ServiceManage = StringPlus.ServiceManageInit;
             }
-            string[] strArr = StringPlus.param.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] strArr = StringPlus.param.Split('|');
 
             StringPlus.UserID = strArr[0];
             StringPlus.UserName = strArr[1];
