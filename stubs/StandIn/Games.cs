@@ -23,6 +23,8 @@ public static class Games
         new Game { Id = 1001, Line = "1", SupplierProductId = "220613", Name = "QQ三国游戏币", Par = 1, Amount = "10-1000", CostPrice = 0.9m, Supplier = "601", MinUnit = 10, AccountDesc = "QQ号码", UnitDesc = "元", Desc = "" },
         new Game { Id = 1002, Line = "1", SupplierProductId = "-LOLDQ", Name = "英雄联盟点券", Par = 1, Amount = "10,50,100,200", CostPrice = 0.97m, Supplier = "603", MinUnit = 10, AccountDesc = "QQ号码", UnitDesc = "元", Desc = "" },
         new Game { Id = 1003, Line = "1", SupplierProductId = "36", Name = "英雄联盟微信区", Par = 1, Amount = "5", CostPrice = 0.98m, Supplier = "604", MinUnit = 5, AccountDesc = "", UnitDesc = "元", Desc = "" },
+        // Its server-select script is not served, as when the outside site fails.
+        new Game { Id = 1004, Line = "1", SupplierProductId = "-QXZB", Name = "QQ飞车点券", Par = 1, Amount = "10-100", CostPrice = 0.95m, Supplier = "602", MinUnit = 10, AccountDesc = "QQ号码", UnitDesc = "元", Desc = "" },
     };
 
     // Areas and their servers, by ofpay game id and by server-select script name.

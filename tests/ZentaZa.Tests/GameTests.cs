@@ -75,7 +75,7 @@ namespace ZentaZa.Tests
                 Ui.LoginDemo();
                 var form = Ui.Open(new frmQQGameOrder());
                 var games = Ui.Control<ComboBox>(form, "comboBox1");
-                Assert.Equal(new[] { "--请选择--", "QQ三国游戏币", "英雄联盟点券", "英雄联盟微信区" }, Ui.Items(games));
+                Assert.Equal(new[] { "--请选择--", "QQ三国游戏币", "英雄联盟点券", "英雄联盟微信区", "QQ飞车点券" }, Ui.Items(games));
                 Choose(games, "英雄联盟点券");
                 Assert.Equal(new[] { "电信", "网通" }, Ui.Items(Ui.Control<ComboBox>(form, "comboBox2")));
                 Assert.Equal(new[] { "艾欧尼亚", "祖安" }, Ui.Items(Ui.Control<ComboBox>(form, "comboBox3")));
@@ -88,7 +88,13 @@ namespace ZentaZa.Tests
                 form.GetType().GetMethod("txtAccount_KeyUp", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(form, new object[] { form, new KeyEventArgs(Keys.NumPad7) });
                 Assert.Empty(Ui.Messages);
+                Ui.Control<TextBox>(form, "txtBuyCount").Text = "30";
+                Ui.Call(form, "txtBuyCount_Leave");
+                Assert.Equal("请输入正确的充值数量！", Submit(form, "35"));
                 Assert.Matches("^提交成功！订单号：[0-9]{18}$", Submit(form, "30"));
+
+                Choose(games, "QQ飞车点券");
+                Assert.Equal("区/服信息获取失败！", Ui.Messages.Last());
                 form.Close();
             });
         }
@@ -118,6 +124,11 @@ namespace ZentaZa.Tests
                 Ui.Control<TextBox>(form, "txtAccountCom").Text = "123";
                 Ui.Call(form, "btnSub_Click");
                 Assert.Equal(new[] { "两次输入帐号信息不一致，请重新输入！", "请输入正确的支付密码！" }, Ui.Messages.Skip(3));
+                count.Text = "";
+                Ui.Call(form, "txtBuyCount_Leave");
+                Ui.Control<TextBox>(form, "textBox1").Text = "888888";
+                Ui.Call(form, "btnSub_Click");
+                Assert.Equal("请输入正确的充值数量！", Ui.Messages.Last());
                 form.Close();
             });
         }

@@ -42,6 +42,13 @@ namespace ZentaZa.Tests
                 Assert.Equal("移动", Ui.Control<Label>(form, "label7").Text);
                 Assert.StartsWith("10,20,30,50,100", Ui.Control<Label>(form, "lblParLimit").Text);
 
+                Ui.Control<TextBox>(form, "txtConfimNum").Text = number;
+                Ui.Call(form, "rb_Click", Ui.Control<RadioButton>(form, "rb50"));
+                Ui.Control<TextBox>(form, "txtParPwd").Text = "888888";
+                Ui.Answers.Enqueue(DialogResult.Cancel);
+                Ui.Call(form, "btnSure_Click");
+                Assert.True(Ui.Control<Button>(form, "btnSure").Enabled);
+
                 string orderId = PlacePhoneOrder(form, number, "rb50");
                 Assert.Equal("号码：" + number + " 充值：50元", Ui.Messages[0]);
                 Assert.Matches("^[0-9]{18}$", orderId);
@@ -94,6 +101,13 @@ namespace ZentaZa.Tests
                 Ui.Call(form, "btnSure_Click");
                 Assert.Equal(new[] { "暂不支持该面值，请重新填写!", "两次号码输入不一致，请核实！", "请输入支付密码！" }, Ui.Messages);
                 Assert.True(Ui.Control<Button>(form, "btnSure").Enabled);
+                Ui.Call(form, "txtReNum_Leave");
+                Ui.Call(form, "rb_Click", Ui.Control<RadioButton>(form, "rb50"));
+                Ui.Control<TextBox>(form, "txtOtherPar").Text = "600";
+                Ui.Call(form, "txtOtherPar_Leave");
+                Ui.Control<TextBox>(form, "txtParPwd").Text = "888888";
+                Ui.Call(form, "btnSure_Click");
+                Assert.Equal("请选择线路！", Ui.Messages.Last());
                 form.Close();
             });
         }
@@ -117,6 +131,10 @@ namespace ZentaZa.Tests
                 Ui.Call(form, "txtReNum_Leave");
                 Assert.Equal("", Ui.Control<Label>(form, "label4").Text);
                 Assert.Equal("暂不支持该面值，请重新填写!", Ui.Control<Label>(form, "lblParLimit").Text);
+                Ui.Control<ComboBox>(form, "cbRechargeType").SelectedIndex = 1;
+                number.Text = "09912345678";
+                Ui.Call(form, "txtReNum_Leave");
+                Assert.Equal("", Ui.Control<Label>(form, "label4").Text);
                 form.Close();
             });
         }
@@ -156,6 +174,10 @@ namespace ZentaZa.Tests
                 Ui.Call(form, "btnSure_Click");
                 Assert.Equal("号码：" + number + " 充值流量：30", Ui.Messages[0]);
                 Assert.StartsWith("提交成功！订单号：", Ui.Messages[1]);
+                Ui.Control<ComboBox>(form, "cbRechargeType").SelectedIndex = 1;
+                Ui.Control<TextBox>(form, "txtReNum").Text = "09912345678";
+                Ui.Call(form, "txtReNum_Leave");
+                Assert.Equal("", Ui.Control<Label>(form, "label4").Text);
                 form.Close();
             });
         }

@@ -88,8 +88,10 @@ namespace ZentaZa.Tests
                 Ui.Messages.Clear();
                 Ui.Call(form, "btnSub_Click");
                 Ui.Control<TextBox>(form, "textBox4").Text = "50";
+                Ui.Call(form, "textBox4_Leave");
                 Ui.Call(form, "btnSub_Click");
                 Assert.Equal(new[] { "请输入要缴费金额！", "请输入软件支付密码！" }, Ui.Messages);
+                Assert.True(Ui.Control<Button>(form, "btnSub").Enabled);
                 form.Close();
             });
         }

@@ -226,12 +226,10 @@ namespace ZentaZa {
         /// </summary>
         private void BindData(string pageNo) {
             // A null or empty pageNo means "reload the page already shown"; any other value
-            // becomes the current page and is written to both page labels before the request is
-            // sent.
+            // becomes the current page and is written to both page labels once the page is loaded.
             string pageno = label11.Text;
             if (!string.IsNullOrEmpty(pageNo)) {
                 pageno = pageNo;
-                txtCurrentPage.Text = label11.Text = pageNo;
             }
 
             string pagesize = txtPageSize.Text.Trim();
@@ -299,6 +297,7 @@ namespace ZentaZa {
 
                 //调用Web Service获取数据
                 dtList = StringPlus.ServiceManage.BatchCallOrders(ds, ref PageCount, ref Count);
+                txtCurrentPage.Text = label11.Text = pageno;
 
                 //绑定数据到DataGridView
                 dataGridView1.DataSource = dtList;
@@ -309,10 +308,9 @@ namespace ZentaZa {
                 // 显示页数
                 label9.Text = Count.ToString();
                 lblPageCount.Text = label13.Text = PageCount.ToString();
-                // Button states follow the current page: one page disables both directions, the
-                // last page allows only back, the first page allows only forward. With zero pages,
-                // page 1 falls into the first-page branch, leaving next enabled.
-                if (PageCount == 1) {
+                // Button states follow the current page: one page, or none, disables both
+                // directions, the last page allows only back, the first page allows only forward.
+                if (PageCount <= 1) {
                     btnNext.Enabled = false;
                     btnPre.Enabled = false;
                     toolStripLabel1.Enabled = false;

@@ -105,6 +105,7 @@ namespace ZentaZa
             this.label16.Text = "0";
             this.textBox2.Text = "";
             this.txtBuyCount.Text = "";
+            buyCountFlag = false;
             string productValue = (comboBox1.SelectedItem as ComBoxItem).Value.ToString();
             if (productValue == "-1")
             {
@@ -480,12 +481,13 @@ namespace ZentaZa
         {
             string buyCount = Globals.ToDBC(txtBuyCount.Text.Trim());
             int bCount = 0;
+            buyCountFlag = false;
             if (!string.IsNullOrEmpty(buyCount))
             {
                 bCount = Globals.SafeInt(buyCount, 0);
                 if (bCount > 0)
                 {
-                    int t = bCount % int.Parse(this.lblMinUnit.Text);
+                    int t = bCount % Globals.SafeInt(this.lblMinUnit.Text, 1);
                     if (t > 0)
                     {
                         this.txtBuyCount.Text = "";
@@ -587,7 +589,7 @@ namespace ZentaZa
             else
             {
                 // 个数限制
-                if (Convert.ToInt32(strLimit) == nBuyCount)
+                if (Globals.SafeInt(strLimit, 0) == nBuyCount)
                 {
                     temp = true;
                 }
@@ -629,7 +631,8 @@ namespace ZentaZa
         /// <param name="e"></param>
         private void btnSub_Click(object sender, EventArgs e)
         {
-            if ((comboBox1.SelectedItem as ComBoxItem).Value.ToString() == "-1")
+            InitConfig();
+            if (comboBox1.SelectedItem == null || (comboBox1.SelectedItem as ComBoxItem).Value.ToString() == "-1")
             {
                 MessageBox.Show("请选择要充值的游戏类别！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -733,6 +736,7 @@ namespace ZentaZa
                         this.txtAccount.Text = "";
                         this.txtAccountCom.Text = "";
                         this.txtBuyCount.Text = "";
+                        buyCountFlag = false;
                         this.textBox2.Text = "";
                         this.label16.Text = "";
                     }

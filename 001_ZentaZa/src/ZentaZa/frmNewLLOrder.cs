@@ -484,6 +484,13 @@ namespace ZentaZa
                         }
                         label7.Text = Operators;
                     }
+                    else
+                    {
+                        label4.Text = "";
+                        label5.Text = "";
+                        label6.Text = "";
+                        label7.Text = "";
+                    }
                 }
                 else
                 {
@@ -499,24 +506,28 @@ namespace ZentaZa
             else if (cbRechargeType.SelectedIndex == 1 && txtReNum.Text.Length > 10)
             {
                 label7.Text = "联通";
+                label4.Text = "";
                 label5.Text = "";
                 label6.Text = "";
                 cbLine.Items.Clear();
                 string telinfo = StringPlus.ServiceManage.TelNumArea(Globals.ToDBC(txtReNum.Text), cbRechargeType.SelectedIndex.ToString());
                 string[] array = telinfo.Split('|');
-                string Province = _province = telinfo.Split('|')[0];
-                string city = _city = telinfo.Split('|')[2];
-                string Operators = _operators = telinfo.Split('|')[1];
-                label4.Text = Province;
-                label5.Text = city;
-                string areaName = telinfo.Split('|')[3];
-                if (!string.IsNullOrEmpty(areaName))
+                if (array.Length > 3)//失败回复"1003|说明"不足四段
                 {
-                    label6.Text = "(" + areaName + ")";
-                }
-                else
-                {
-                    label6.Text = "";
+                    string Province = _province = telinfo.Split('|')[0];
+                    string city = _city = telinfo.Split('|')[2];
+                    string Operators = _operators = telinfo.Split('|')[1];
+                    label4.Text = Province;
+                    label5.Text = city;
+                    string areaName = telinfo.Split('|')[3];
+                    if (!string.IsNullOrEmpty(areaName))
+                    {
+                        label6.Text = "(" + areaName + ")";
+                    }
+                    else
+                    {
+                        label6.Text = "";
+                    }
                 }
             }
             #region 取线路允许值
@@ -550,7 +561,7 @@ namespace ZentaZa
             }
             catch
             {
-                txtParLimit.Text = "暂不支持该面值，请重新填写!";
+                txtParLimit.Text = "线路繁忙，请更换线路稍后重试!";
             }
         }
 

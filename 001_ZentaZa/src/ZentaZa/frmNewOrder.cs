@@ -154,8 +154,8 @@ namespace ZentaZa
                         MessageBox.Show("提交成功！订单号：" + results[2]);
                         this.cbRechargeType.SelectedIndex = 0;
                         // On success the form is cleared and the submit button stays disabled
-                        // until a new number and face value are entered. On failure the button is
-                        // re-enabled so the clerk can retry.
+                        // until a new number and face value are entered. On failure, an error or
+                        // a cancelled confirmation the button is re-enabled so the clerk can retry.
                         IntiData();
                     }
                     else
@@ -170,8 +170,13 @@ namespace ZentaZa
                 {
 
                     MessageBox.Show("请到【话费订单】中查询是否提交成功", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    btnSure.Enabled = true;
                 }
                 
+            }
+            else
+            {
+                btnSure.Enabled = true;
             }
         }
         /// <summary>
@@ -393,6 +398,11 @@ namespace ZentaZa
                 // parsed becomes 0 and is rejected too.
                 if (Globals.SafeDecimal(par, 0) > 500 || Globals.SafeDecimal(par, 0) <= 0)
                 {
+                    // The products of the previous face value are dropped, so the order stops at
+                    // the line check.
+                    _dsLineR = null;
+                    this.cbLine.Items.Clear();
+                    cbLine.Enabled = false;
                     MessageBox.Show("暂不支持该面值，请重新填写!", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
@@ -455,6 +465,8 @@ namespace ZentaZa
             }
             catch (Exception)
             {
+                _dsLineR = null;
+                this.cbLine.Items.Clear();
                 cbLine.Enabled = false;
                 MessageBox.Show("线路繁忙，请更换线路稍后重试!", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 
@@ -580,9 +592,9 @@ namespace ZentaZa
                 {
                     //差异归属地
                     string telNumAreaR = StringPlus.ServiceManage.TelNumArea(Globals.ToDBC(this.txtReNum.Text), cbRechargeType.SelectedIndex.ToString());
-                    // A reply containing "1003|" means the lookup failed, and the labels keep
-                    // their old text. Otherwise the reply is "province|operator|city|subcity" and
-                    // all four fields are required.
+                    // A reply containing "1003|" means the lookup failed, and the labels are
+                    // cleared. Otherwise the reply is "province|operator|city|subcity" and all
+                    // four fields are required.
                     if (telNumAreaR.LastIndexOf("1003|") == -1)
                     {
                         string province = _province = telNumAreaR.Split('|')[0];
@@ -598,28 +610,40 @@ namespace ZentaZa
                         else label6.Text = "";
                         this.label7.Text = opet;
                     }
+                    else
+                    {
+                        label4.Text = "";
+                        label5.Text = "";
+                        label6.Text = "";
+                        label7.Text = "";
+                    }
                 }
             }
             else if (this.cbRechargeType.SelectedIndex == 1 && txtReNum.Text.Length > 10)
             {
                 label7.Text = "联通";
+                label4.Text = "";
                 label5.Text = "";
                 label6.Text = "";
                 this.cbLine.Items.Clear();
                 string telNumArea = StringPlus.ServiceManage.TelNumArea(Globals.ToDBC(this.txtReNum.Text), cbRechargeType.SelectedIndex.ToString());
                 string[] tels = telNumArea.Split('|');
-                string province = _province = telNumArea.Split('|')[0];
-                string city = _city = telNumArea.Split('|')[2];
-                string opet = _operators = telNumArea.Split('|')[1];
-                this.label4.Text = province;
-                this.label5.Text = city;
-                string Scity = telNumArea.Split('|')[3];
-                if (!string.IsNullOrEmpty(Scity))
+                // A failed lookup ("1003|message") has fewer than four fields and leaves the area empty.
+                if (tels.Length > 3)
                 {
-                    label6.Text = "(" + Scity + ")";
+                    string province = _province = telNumArea.Split('|')[0];
+                    string city = _city = telNumArea.Split('|')[2];
+                    string opet = _operators = telNumArea.Split('|')[1];
+                    this.label4.Text = province;
+                    this.label5.Text = city;
+                    string Scity = telNumArea.Split('|')[3];
+                    if (!string.IsNullOrEmpty(Scity))
+                    {
+                        label6.Text = "(" + Scity + ")";
+                    }
+                    else
+                        label6.Text = "";
                 }
-                else
-                    label6.Text = "";
             }
             //限制充值范围
             StringBuilder sbLimit = new StringBuilder();
@@ -638,7 +662,7 @@ namespace ZentaZa
             try
             {
                 string lineLimit = StringPlus.ServiceManage.ParLimit(dsLimit);
-                // An empty reply and an error both show the same unsupported-value message.
+                // An empty reply shows the unsupported-value message; an error shows the busy line.
                 if (String.IsNullOrEmpty(lineLimit))
                 {
                     lblParLimit.Text = "暂不支持该面值，请重新填写!";
@@ -650,7 +674,7 @@ namespace ZentaZa
             }
             catch
             {
-                lblParLimit.Text = "暂不支持该面值，请重新填写!";
+                lblParLimit.Text = "线路繁忙，请更换线路稍后重试!";
             }
         }
         /// <summary>

@@ -84,6 +84,7 @@ namespace ZentaZa
 
         private void frmGameOrder_Load(object sender, EventArgs e)
         {
+            this.cmbProvince.Items.Clear();
             string html = frmPublicOrder.GetHttphtmlMobileT("http://op.juhe.cn/ofpay/public/province?key=YOUR_JUHE_KEY&dtype=json", Encoding.UTF8);
             string str = "{\"provinceId\":\"(?<provinceId>.*?)\",\"provinceName\":\"(?<provinceName>.*?)\"}";
             Regex Regex = new Regex(str, RegexOptions.IgnoreCase | RegexOptions.Singleline);
@@ -296,10 +297,13 @@ namespace ZentaZa
             try
             {
                 responseStream = httpWebRequest.GetResponse() as HttpWebResponse;
-                StreamReader streamReader = new StreamReader(responseStream.GetResponseStream(), en);
-                string end = streamReader.ReadToEnd();
-                streamReader.Close();
-                return end;
+                using (responseStream)
+                using (StreamReader streamReader = new StreamReader(responseStream.GetResponseStream(), en))
+                {
+                    string end = streamReader.ReadToEnd();
+                    streamReader.Close();
+                    return end;
+                }
             }
             catch
             {
@@ -309,7 +313,6 @@ namespace ZentaZa
 
         private void btnSub_Click(object sender, EventArgs e)
         {
-            this.btnSub.Enabled = false;
             if (this.cmbProvince.SelectedIndex == 0)
             {
                 MessageBox.Show("请选择缴费所属省份！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -352,6 +355,7 @@ namespace ZentaZa
             }
             else
             {
+                this.btnSub.Enabled = false;
                 string str = (this.cmbProvince.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' })[1];
                 string str1 = (this.cmbCity.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' })[2];
                 string str2 = (this.cmbProject.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' })[3];

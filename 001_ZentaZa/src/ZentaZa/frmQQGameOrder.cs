@@ -96,6 +96,7 @@ namespace ZentaZa
             label16.Text = "0";
             textBox2.Text = "";
             txtBuyCount.Text = "";
+            buyCountFlag = false;
             string pid = (comboBox1.SelectedItem as ComBoxItem).Value.ToString();
             if (pid == "-1")
             {
@@ -234,6 +235,11 @@ namespace ZentaZa
                     string pattern = "ServerSelect.STD_DATA=(?<data>[^<].*?);(?<dsata>[^<].*?)//////";
                     Regex reg = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
                     MatchCollection catalogs = reg.Matches(strDiyi);
+                    if (catalogs.Count <= 0)
+                    {
+                        MessageBox.Show("区/服信息获取失败！");
+                        return;
+                    }
                     string[] strCatalog = new string[catalogs.Count];
                     string json = catalogs[0].Groups["data"].Value.Replace("\n", "");
                     list = JsonConvert.DeserializeObject<List<JsonModel>>(json);
@@ -415,12 +421,13 @@ namespace ZentaZa
         {
             string buyCount = Globals.ToDBC(txtBuyCount.Text.Trim());
             int count = 0;
+            buyCountFlag = false;
             if (!string.IsNullOrEmpty(buyCount))
             {
                 count = Globals.SafeInt(buyCount, 0);
                 if (count > 0)
                 {
-                    int i = count % int.Parse(lblMinUnit.Text);
+                    int i = count % Globals.SafeInt(lblMinUnit.Text, 1);
                     if (i > 0)
                     {
                         txtBuyCount.Text = "";
@@ -510,7 +517,7 @@ namespace ZentaZa
             }
             else
             {
-                if (Convert.ToInt32(strLimit) == userCount)
+                if (Globals.SafeInt(strLimit, 0) == userCount)
                 {
                     fagflag = true;
                 }
@@ -559,7 +566,8 @@ namespace ZentaZa
         
         private void btnSub_Click(object sender, EventArgs e)
         {
-            if ((comboBox1.SelectedItem as ComBoxItem).Value.ToString() == "-1")
+            InitConfig();
+            if (comboBox1.SelectedItem == null || (comboBox1.SelectedItem as ComBoxItem).Value.ToString() == "-1")
             {
                 MessageBox.Show("请选择要充值的游戏类别！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -674,6 +682,7 @@ namespace ZentaZa
                         txtAccount.Text = "";
                         txtAccountCom.Text = "";
                         txtBuyCount.Text = "";
+                        buyCountFlag = false;
                         textBox2.Text = "";
                         label16.Text = "";
                     }
