@@ -43,138 +43,138 @@ namespace Oauth.TalneVanWebService {
         /// the same field, or unsubscribing silently does nothing.
         /// </summary>
         public event UpdateWebUserBaseCompletedEventHandler UpdateWebUserBaseCompleted {
-            add { UpdateHandler(ref cb, value, true); }
-            remove { UpdateHandler(ref cb, value, false); }
+            add { UpdateHandler(ref updateWebUserBaseCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref updateWebUserBaseCompletedHandlers, value, false); }
         }
         
         public event CheckAciveCodeCompletedEventHandler CheckAciveCodeCompleted {
-            add { UpdateHandler(ref cd, value, true); }
-            remove { UpdateHandler(ref cd, value, false); }
+            add { UpdateHandler(ref checkAciveCodeCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref checkAciveCodeCompletedHandlers, value, false); }
         }
         
         public event CheckEmailCompletedEventHandler CheckEmailCompleted {
-            add { UpdateHandler(ref ce, value, true); }
-            remove { UpdateHandler(ref ce, value, false); }
+            add { UpdateHandler(ref checkEmailCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref checkEmailCompletedHandlers, value, false); }
         }
         
         public event CheckAciveCodeInfoCompletedEventHandler CheckAciveCodeInfoCompleted {
-            add { UpdateHandler(ref cf, value, true); }
-            remove { UpdateHandler(ref cf, value, false); }
+            add { UpdateHandler(ref checkAciveCodeInfoCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref checkAciveCodeInfoCompletedHandlers, value, false); }
         }
         
         public event UpdateUserInfoCompletedEventHandler UpdateUserInfoCompleted {
-            add { UpdateHandler(ref cg, value, true); }
-            remove { UpdateHandler(ref cg, value, false); }
+            add { UpdateHandler(ref updateUserInfoCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref updateUserInfoCompletedHandlers, value, false); }
         }
         
         public event ChangePwdCompletedEventHandler ChangePwdCompleted {
-            add { UpdateHandler(ref ch, value, true); }
-            remove { UpdateHandler(ref ch, value, false); }
+            add { UpdateHandler(ref changePwdCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref changePwdCompletedHandlers, value, false); }
         }
         
         public event ChangePayPwdCompletedEventHandler ChangePayPwdCompleted {
-            add { UpdateHandler(ref ci, value, true); }
-            remove { UpdateHandler(ref ci, value, false); }
+            add { UpdateHandler(ref changePayPwdCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref changePayPwdCompletedHandlers, value, false); }
         }
         
         public event BindMacCompletedEventHandler BindMacCompleted {
-            add { UpdateHandler(ref cj, value, true); }
-            remove { UpdateHandler(ref cj, value, false); }
+            add { UpdateHandler(ref bindMacCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref bindMacCompletedHandlers, value, false); }
         }
         
         public event DeleBindMacCompletedEventHandler DeleBindMacCompleted {
-            add { UpdateHandler(ref ck, value, true); }
-            remove { UpdateHandler(ref ck, value, false); }
+            add { UpdateHandler(ref deleBindMacCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref deleBindMacCompletedHandlers, value, false); }
         }
         
         public event FindPwdACompletedEventHandler FindPwdACompleted {
-            add { UpdateHandler(ref cl, value, true); }
-            remove { UpdateHandler(ref cl, value, false); }
+            add { UpdateHandler(ref findPwdACompletedHandlers, value, true); }
+            remove { UpdateHandler(ref findPwdACompletedHandlers, value, false); }
         }
         
         public event FindPwdBCompletedEventHandler FindPwdBCompleted {
-            add { UpdateHandler(ref cm, value, true); }
-            remove { UpdateHandler(ref cm, value, false); }
+            add { UpdateHandler(ref findPwdBCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref findPwdBCompletedHandlers, value, false); }
         }
         
         public event FindPwdVerCodeCompletedEventHandler FindPwdVerCodeCompleted {
-            add { UpdateHandler(ref cn, value, true); }
-            remove { UpdateHandler(ref cn, value, false); }
+            add { UpdateHandler(ref findPwdVerCodeCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref findPwdVerCodeCompletedHandlers, value, false); }
         }
         
         public event FindPayPwdVerCodeCompletedEventHandler FindPayPwdVerCodeCompleted {
-            add { UpdateHandler(ref co, value, true); }
-            remove { UpdateHandler(ref co, value, false); }
+            add { UpdateHandler(ref findPayPwdVerCodeCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref findPayPwdVerCodeCompletedHandlers, value, false); }
         }
         
         public event UserBaseInfoCompletedEventHandler UserBaseInfoCompleted {
-            add { UpdateHandler(ref cp, value, true); }
-            remove { UpdateHandler(ref cp, value, false); }
+            add { UpdateHandler(ref userBaseInfoCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref userBaseInfoCompletedHandlers, value, false); }
         }
         
         public event UserBalanceCompletedEventHandler UserBalanceCompleted {
-            add { UpdateHandler(ref cq, value, true); }
-            remove { UpdateHandler(ref cq, value, false); }
+            add { UpdateHandler(ref userBalanceCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref userBalanceCompletedHandlers, value, false); }
         }
         
         public event UserCompletedCompletedEventHandler UserCompletedCompleted {
-            add { UpdateHandler(ref cr, value, true); }
-            remove { UpdateHandler(ref cr, value, false); }
+            add { UpdateHandler(ref userCompletedCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref userCompletedCompletedHandlers, value, false); }
         }
         
         public event FundsDetailsCompletedEventHandler FundsDetailsCompleted {
-            add { UpdateHandler(ref cs, value, true); }
-            remove { UpdateHandler(ref cs, value, false); }
+            add { UpdateHandler(ref fundsDetailsCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref fundsDetailsCompletedHandlers, value, false); }
         }
         
         public event CallOrdersCompletedEventHandler CallOrdersCompleted {
-            add { UpdateHandler(ref ct, value, true); }
-            remove { UpdateHandler(ref ct, value, false); }
+            add { UpdateHandler(ref callOrdersCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref callOrdersCompletedHandlers, value, false); }
         }
         
         public event LLOrdersCompletedEventHandler LLOrdersCompleted {
-            add { UpdateHandler(ref cu, value, true); }
-            remove { UpdateHandler(ref cu, value, false); }
+            add { UpdateHandler(ref lLOrdersCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref lLOrdersCompletedHandlers, value, false); }
         }
         
         public event DownCallOrdersCompletedEventHandler DownCallOrdersCompleted {
-            add { UpdateHandler(ref cv, value, true); }
-            remove { UpdateHandler(ref cv, value, false); }
+            add { UpdateHandler(ref downCallOrdersCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref downCallOrdersCompletedHandlers, value, false); }
         }
         
         public event DownLLOrdersCompletedEventHandler DownLLOrdersCompleted {
-            add { UpdateHandler(ref cw, value, true); }
-            remove { UpdateHandler(ref cw, value, false); }
+            add { UpdateHandler(ref downLLOrdersCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref downLLOrdersCompletedHandlers, value, false); }
         }
         
         public event DownFundsOrdersCompletedEventHandler DownFundsOrdersCompleted {
-            add { UpdateHandler(ref cx, value, true); }
-            remove { UpdateHandler(ref cx, value, false); }
+            add { UpdateHandler(ref downFundsOrdersCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref downFundsOrdersCompletedHandlers, value, false); }
         }
         
         public event BatchCallOrdersCompletedEventHandler BatchCallOrdersCompleted {
-            add { UpdateHandler(ref cy, value, true); }
-            remove { UpdateHandler(ref cy, value, false); }
+            add { UpdateHandler(ref batchCallOrdersCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref batchCallOrdersCompletedHandlers, value, false); }
         }
         
         public event BatchLLOrdersCompletedEventHandler BatchLLOrdersCompleted {
-            add { UpdateHandler(ref cz, value, true); }
-            remove { UpdateHandler(ref cz, value, false); }
+            add { UpdateHandler(ref batchLLOrdersCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref batchLLOrdersCompletedHandlers, value, false); }
         }
         
         public event TencentOrdersCompletedEventHandler TencentOrdersCompleted {
-            add { UpdateHandler(ref da, value, true); }
-            remove { UpdateHandler(ref da, value, false); }
+            add { UpdateHandler(ref tencentOrdersCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref tencentOrdersCompletedHandlers, value, false); }
         }
         
         public event EditOrderRemarkCompletedEventHandler EditOrderRemarkCompleted {
-            add { UpdateHandler(ref db, value, true); }
-            remove { UpdateHandler(ref db, value, false); }
+            add { UpdateHandler(ref editOrderRemarkCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref editOrderRemarkCompletedHandlers, value, false); }
         }
         
         public event TelNumAreaCompletedEventHandler TelNumAreaCompleted {
-            add { UpdateHandler(ref dc, value, true); }
-            remove { UpdateHandler(ref dc, value, false); }
+            add { UpdateHandler(ref telNumAreaCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref telNumAreaCompletedHandlers, value, false); }
         }
         
         /// <summary>
@@ -182,8 +182,8 @@ namespace Oauth.TalneVanWebService {
         /// completion is missed.
         /// </summary>
         public event GuHuaiTestCompletedEventHandler GuHuaiTestCompleted {
-            add { UpdateHandler(ref dd, value, true); }
-            remove { UpdateHandler(ref dd, value, false); }
+            add { UpdateHandler(ref guHuaiTestCompletedHandlers, value, true); }
+            remove { UpdateHandler(ref guHuaiTestCompletedHandlers, value, false); }
         }
     }
 }

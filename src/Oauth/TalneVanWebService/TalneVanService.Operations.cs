@@ -27,12 +27,12 @@ namespace Oauth.TalneVanWebService {
         /// handler attached the result is dropped, and so is any error.
         /// </summary>
         private void OnBatchCallOrdersOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.batchCallOrdersCompletedHandlers != null)) {
                 // The framework always passes InvokeCompletedEventArgs here. Results is in the
                 // same order as the synchronous method: the return value first, then each ref
                 // value.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new BatchCallOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchCallOrdersCompletedHandlers(this, new BatchCallOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,9 +84,9 @@ namespace Oauth.TalneVanWebService {
         /// A missing handler silently discards both the table and any error.
         /// </summary>
         private void OnBatchLLOrdersOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.batchLLOrdersCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new BatchLLOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchLLOrdersCompletedHandlers(this, new BatchLLOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace Oauth.TalneVanWebService {
         /// reading results.
         /// </summary>
         private void OnTencentOrdersOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.tencentOrdersCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new TencentOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tencentOrdersCompletedHandlers(this, new TencentOrdersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace Oauth.TalneVanWebService {
         /// No handler means the returned text and any error are both lost.
         /// </summary>
         private void OnEditOrderRemarkOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.editOrderRemarkCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new EditOrderRemarkCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.editOrderRemarkCompletedHandlers(this, new EditOrderRemarkCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace Oauth.TalneVanWebService {
         /// call came from the UI thread.
         /// </summary>
         private void OnTelNumAreaOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.telNumAreaCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new TelNumAreaCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.telNumAreaCompletedHandlers(this, new TelNumAreaCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace Oauth.TalneVanWebService {
         /// Results are only surfaced if a handler is attached at the time of completion.
         /// </summary>
         private void OnGuHuaiTestOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.guHuaiTestCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new GuHuaiTestCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.guHuaiTestCompletedHandlers(this, new GuHuaiTestCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace Oauth.TalneVanWebService {
         }
         
         private void OnshowjiApiTestOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.showjiApiTestCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new showjiApiTestCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.showjiApiTestCompletedHandlers(this, new showjiApiTestCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace Oauth.TalneVanWebService {
         /// for every outcome.
         /// </summary>
         private void OnCallParsOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.callParsCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new CallParsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.callParsCompletedHandlers(this, new CallParsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace Oauth.TalneVanWebService {
         /// Dropped silently when nothing is subscribed.
         /// </summary>
         private void OnAppendCallOrderOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.appendCallOrderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new AppendCallOrderCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.appendCallOrderCompletedHandlers(this, new AppendCallOrderCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace Oauth.TalneVanWebService {
         /// No subscriber means the reply is lost.
         /// </summary>
         private void OnCallParsLineOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.callParsLineCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new CallParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.callParsLineCompletedHandlers(this, new CallParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace Oauth.TalneVanWebService {
         /// Raised for every outcome, including faults.
         /// </summary>
         private void OnCallOtherParsLineOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.callOtherParsLineCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new CallOtherParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.callOtherParsLineCompletedHandlers(this, new CallOtherParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -445,9 +445,9 @@ namespace Oauth.TalneVanWebService {
         /// The result is discarded if no handler is attached.
         /// </summary>
         private void OnLLCallOtherParsLineOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.lLCallOtherParsLineCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new LLCallOtherParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.lLCallOtherParsLineCompletedHandlers(this, new LLCallOtherParsLineCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -481,9 +481,9 @@ namespace Oauth.TalneVanWebService {
         /// Handlers must look at Error first. A fault here carries no result string.
         /// </summary>
         private void OnVerPayPwdOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.verPayPwdCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new VerPayPwdCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.verPayPwdCompletedHandlers(this, new VerPayPwdCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Oauth.TalneVanWebService {
         /// If no handler is attached, the recharge outcome, including a failure, is discarded.
         /// </summary>
         private void OnCallsRechargeOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.callsRechargeCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new CallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.callsRechargeCompletedHandlers(this, new CallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -551,9 +551,9 @@ namespace Oauth.TalneVanWebService {
         /// Outcome lost without a subscriber.
         /// </summary>
         private void OnLLCallsRechargeOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.lLCallsRechargeCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new LLCallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.lLCallsRechargeCompletedHandlers(this, new LLCallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -585,9 +585,9 @@ namespace Oauth.TalneVanWebService {
         /// Raised for success, fault and cancellation.
         /// </summary>
         private void OnOffLine_CallsRechargeOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.offLine_CallsRechargeCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new OffLine_CallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.offLine_CallsRechargeCompletedHandlers(this, new OffLine_CallsRechargeCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -619,9 +619,9 @@ namespace Oauth.TalneVanWebService {
         /// Handlers should check Error before using the settings.
         /// </summary>
         private void OnUserConfigOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.userConfigCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new UserConfigCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.userConfigCompletedHandlers(this, new UserConfigCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -654,9 +654,9 @@ namespace Oauth.TalneVanWebService {
         /// A lost event here means the caller never learns whether the save took effect.
         /// </summary>
         private void OnUpdateUserConfigOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.updateUserConfigCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new UpdateUserConfigCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.updateUserConfigCompletedHandlers(this, new UpdateUserConfigCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -688,9 +688,9 @@ namespace Oauth.TalneVanWebService {
         /// Dropped silently when nothing is subscribed.
         /// </summary>
         private void OnPlantBlanceOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.plantBlanceCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new PlantBlanceCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.plantBlanceCompletedHandlers(this, new PlantBlanceCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         
@@ -724,9 +724,9 @@ namespace Oauth.TalneVanWebService {
         }
         
         private void OnCheckOrderOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.checkOrderCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeState = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new CheckOrderCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
+                this.checkOrderCompletedHandlers(this, new CheckOrderCompletedEventArgs(invokeState.Results, invokeState.Error, invokeState.Cancelled, invokeState.UserState));
             }
         }
         

@@ -46,90 +46,90 @@ namespace Oauth.TalneVanWebService {
         }
         
         // Backing fields of the completion events with custom add/remove accessors.
-        private UserBatchOrdersCompletedEventHandler ay;
-        private ActiveCodeListCompletedEventHandler az;
-        private ActiveCodeSingleCompletedEventHandler ba;
-        private BuyActiveCodeCompletedEventHandler bb;
-        private PlantCodeSourceCompletedEventHandler bc;
-        private SinglePlantCodeSourceCompletedEventHandler bd;
-        private LowerUserSourceCompletedEventHandler be;
-        private WebCallOrdersCompletedEventHandler bf;
-        private WebCallOrdersCountCompletedEventHandler bg;
-        private WebGameOrdersCompletedEventHandler bh;
-        private WebGameOrdersCountCompletedEventHandler bi;
-        private WebFundsSourceCompletedEventHandler bj;
-        private WebFundsSourceCountCompletedEventHandler bk;
-        private WebNoticeSourceCompletedEventHandler bl;
-        private WebNoticeSourceCountCompletedEventHandler bm;
-        private WebMBValidityCompletedEventHandler bn;
-        private UpdateMBInfoCompletedEventHandler bo;
-        private WebProfitCompletedEventHandler bp;
-        private SupplyDescCompletedEventHandler bq;
-        private LLProductStatusCompletedEventHandler br;
-        private IsShowPublicPayCompletedEventHandler bs;
-        private GetTokenCompletedEventHandler bt;
-        private LoginVerCompletedEventHandler bu;
-        private LoginVerWebCompletedEventHandler bv;
-        private WriteLogCompletedEventHandler bw;
-        private IsExistUserCompletedEventHandler bx;
-        private AddUserBaseCompletedEventHandler bz;
-        private AddWebUserBaseCompletedEventHandler ca;
-        private UpdateWebUserBaseCompletedEventHandler cb;
-        private CheckAciveCodeCompletedEventHandler cd;
-        private CheckEmailCompletedEventHandler ce;
-        private CheckAciveCodeInfoCompletedEventHandler cf;
-        private UpdateUserInfoCompletedEventHandler cg;
-        private ChangePwdCompletedEventHandler ch;
-        private ChangePayPwdCompletedEventHandler ci;
-        private BindMacCompletedEventHandler cj;
-        private DeleBindMacCompletedEventHandler ck;
-        private FindPwdACompletedEventHandler cl;
-        private FindPwdBCompletedEventHandler cm;
-        private FindPwdVerCodeCompletedEventHandler cn;
-        private FindPayPwdVerCodeCompletedEventHandler co;
-        private UserBaseInfoCompletedEventHandler cp;
-        private UserBalanceCompletedEventHandler cq;
-        private UserCompletedCompletedEventHandler cr;
-        private FundsDetailsCompletedEventHandler cs;
-        private CallOrdersCompletedEventHandler ct;
-        private LLOrdersCompletedEventHandler cu;
-        private DownCallOrdersCompletedEventHandler cv;
-        private DownLLOrdersCompletedEventHandler cw;
-        private DownFundsOrdersCompletedEventHandler cx;
-        private BatchCallOrdersCompletedEventHandler cy;
-        private BatchLLOrdersCompletedEventHandler cz;
-        private TencentOrdersCompletedEventHandler da;
-        private EditOrderRemarkCompletedEventHandler db;
-        private TelNumAreaCompletedEventHandler dc;
-        private GuHuaiTestCompletedEventHandler dd;
-        private showjiApiTestCompletedEventHandler de;
-        private CallParsCompletedEventHandler df;
-        private AppendCallOrderCompletedEventHandler dg;
-        private CallParsLineCompletedEventHandler dh;
-        private CallOtherParsLineCompletedEventHandler di;
-        private LLCallOtherParsLineCompletedEventHandler dj;
-        private VerPayPwdCompletedEventHandler dk;
-        private CallsRechargeCompletedEventHandler dl;
-        private LLCallsRechargeCompletedEventHandler dm;
-        private OffLine_CallsRechargeCompletedEventHandler dn;
-        private UserConfigCompletedEventHandler dp;
-        private UpdateUserConfigCompletedEventHandler dq;
-        private PlantBlanceCompletedEventHandler dr;
-        private CheckOrderCompletedEventHandler du;
-        private OrgProductDataCompletedEventHandler dv;
-        private GameSourceCompletedEventHandler dw;
-        private GameNameSourceCompletedEventHandler dx;
-        private GameNameSourceByIdCompletedEventHandler dy;
-        private ServerTimeCompletedEventHandler dz;
-        private ProductDataCompletedEventHandler ea;
-        private PriceLineCompletedEventHandler eb;
-        private TimeLineCompletedEventHandler ec;
-        private QualityLineCompletedEventHandler ed;
-        private UserBindMacCompletedEventHandler ee;
-        private ProductPriceSourceCompletedEventHandler ef;
-        private PublicPayProducePriceCompletedEventHandler eg;
-        private PublicRechargeCompletedEventHandler eh;
-        private PublicPayOrdersCompletedEventHandler ei;
+        private UserBatchOrdersCompletedEventHandler userBatchOrdersCompletedHandlers;
+        private ActiveCodeListCompletedEventHandler activeCodeListCompletedHandlers;
+        private ActiveCodeSingleCompletedEventHandler activeCodeSingleCompletedHandlers;
+        private BuyActiveCodeCompletedEventHandler buyActiveCodeCompletedHandlers;
+        private PlantCodeSourceCompletedEventHandler plantCodeSourceCompletedHandlers;
+        private SinglePlantCodeSourceCompletedEventHandler singlePlantCodeSourceCompletedHandlers;
+        private LowerUserSourceCompletedEventHandler lowerUserSourceCompletedHandlers;
+        private WebCallOrdersCompletedEventHandler webCallOrdersCompletedHandlers;
+        private WebCallOrdersCountCompletedEventHandler webCallOrdersCountCompletedHandlers;
+        private WebGameOrdersCompletedEventHandler webGameOrdersCompletedHandlers;
+        private WebGameOrdersCountCompletedEventHandler webGameOrdersCountCompletedHandlers;
+        private WebFundsSourceCompletedEventHandler webFundsSourceCompletedHandlers;
+        private WebFundsSourceCountCompletedEventHandler webFundsSourceCountCompletedHandlers;
+        private WebNoticeSourceCompletedEventHandler webNoticeSourceCompletedHandlers;
+        private WebNoticeSourceCountCompletedEventHandler webNoticeSourceCountCompletedHandlers;
+        private WebMBValidityCompletedEventHandler webMBValidityCompletedHandlers;
+        private UpdateMBInfoCompletedEventHandler updateMBInfoCompletedHandlers;
+        private WebProfitCompletedEventHandler webProfitCompletedHandlers;
+        private SupplyDescCompletedEventHandler supplyDescCompletedHandlers;
+        private LLProductStatusCompletedEventHandler lLProductStatusCompletedHandlers;
+        private IsShowPublicPayCompletedEventHandler isShowPublicPayCompletedHandlers;
+        private GetTokenCompletedEventHandler getTokenCompletedHandlers;
+        private LoginVerCompletedEventHandler loginVerCompletedHandlers;
+        private LoginVerWebCompletedEventHandler loginVerWebCompletedHandlers;
+        private WriteLogCompletedEventHandler writeLogCompletedHandlers;
+        private IsExistUserCompletedEventHandler isExistUserCompletedHandlers;
+        private AddUserBaseCompletedEventHandler addUserBaseCompletedHandlers;
+        private AddWebUserBaseCompletedEventHandler addWebUserBaseCompletedHandlers;
+        private UpdateWebUserBaseCompletedEventHandler updateWebUserBaseCompletedHandlers;
+        private CheckAciveCodeCompletedEventHandler checkAciveCodeCompletedHandlers;
+        private CheckEmailCompletedEventHandler checkEmailCompletedHandlers;
+        private CheckAciveCodeInfoCompletedEventHandler checkAciveCodeInfoCompletedHandlers;
+        private UpdateUserInfoCompletedEventHandler updateUserInfoCompletedHandlers;
+        private ChangePwdCompletedEventHandler changePwdCompletedHandlers;
+        private ChangePayPwdCompletedEventHandler changePayPwdCompletedHandlers;
+        private BindMacCompletedEventHandler bindMacCompletedHandlers;
+        private DeleBindMacCompletedEventHandler deleBindMacCompletedHandlers;
+        private FindPwdACompletedEventHandler findPwdACompletedHandlers;
+        private FindPwdBCompletedEventHandler findPwdBCompletedHandlers;
+        private FindPwdVerCodeCompletedEventHandler findPwdVerCodeCompletedHandlers;
+        private FindPayPwdVerCodeCompletedEventHandler findPayPwdVerCodeCompletedHandlers;
+        private UserBaseInfoCompletedEventHandler userBaseInfoCompletedHandlers;
+        private UserBalanceCompletedEventHandler userBalanceCompletedHandlers;
+        private UserCompletedCompletedEventHandler userCompletedCompletedHandlers;
+        private FundsDetailsCompletedEventHandler fundsDetailsCompletedHandlers;
+        private CallOrdersCompletedEventHandler callOrdersCompletedHandlers;
+        private LLOrdersCompletedEventHandler lLOrdersCompletedHandlers;
+        private DownCallOrdersCompletedEventHandler downCallOrdersCompletedHandlers;
+        private DownLLOrdersCompletedEventHandler downLLOrdersCompletedHandlers;
+        private DownFundsOrdersCompletedEventHandler downFundsOrdersCompletedHandlers;
+        private BatchCallOrdersCompletedEventHandler batchCallOrdersCompletedHandlers;
+        private BatchLLOrdersCompletedEventHandler batchLLOrdersCompletedHandlers;
+        private TencentOrdersCompletedEventHandler tencentOrdersCompletedHandlers;
+        private EditOrderRemarkCompletedEventHandler editOrderRemarkCompletedHandlers;
+        private TelNumAreaCompletedEventHandler telNumAreaCompletedHandlers;
+        private GuHuaiTestCompletedEventHandler guHuaiTestCompletedHandlers;
+        private showjiApiTestCompletedEventHandler showjiApiTestCompletedHandlers;
+        private CallParsCompletedEventHandler callParsCompletedHandlers;
+        private AppendCallOrderCompletedEventHandler appendCallOrderCompletedHandlers;
+        private CallParsLineCompletedEventHandler callParsLineCompletedHandlers;
+        private CallOtherParsLineCompletedEventHandler callOtherParsLineCompletedHandlers;
+        private LLCallOtherParsLineCompletedEventHandler lLCallOtherParsLineCompletedHandlers;
+        private VerPayPwdCompletedEventHandler verPayPwdCompletedHandlers;
+        private CallsRechargeCompletedEventHandler callsRechargeCompletedHandlers;
+        private LLCallsRechargeCompletedEventHandler lLCallsRechargeCompletedHandlers;
+        private OffLine_CallsRechargeCompletedEventHandler offLine_CallsRechargeCompletedHandlers;
+        private UserConfigCompletedEventHandler userConfigCompletedHandlers;
+        private UpdateUserConfigCompletedEventHandler updateUserConfigCompletedHandlers;
+        private PlantBlanceCompletedEventHandler plantBlanceCompletedHandlers;
+        private CheckOrderCompletedEventHandler checkOrderCompletedHandlers;
+        private OrgProductDataCompletedEventHandler orgProductDataCompletedHandlers;
+        private GameSourceCompletedEventHandler gameSourceCompletedHandlers;
+        private GameNameSourceCompletedEventHandler gameNameSourceCompletedHandlers;
+        private GameNameSourceByIdCompletedEventHandler gameNameSourceByIdCompletedHandlers;
+        private ServerTimeCompletedEventHandler serverTimeCompletedHandlers;
+        private ProductDataCompletedEventHandler productDataCompletedHandlers;
+        private PriceLineCompletedEventHandler priceLineCompletedHandlers;
+        private TimeLineCompletedEventHandler timeLineCompletedHandlers;
+        private QualityLineCompletedEventHandler qualityLineCompletedHandlers;
+        private UserBindMacCompletedEventHandler userBindMacCompletedHandlers;
+        private ProductPriceSourceCompletedEventHandler productPriceSourceCompletedHandlers;
+        private PublicPayProducePriceCompletedEventHandler publicPayProducePriceCompletedHandlers;
+        private PublicRechargeCompletedEventHandler publicRechargeCompletedHandlers;
+        private PublicPayOrdersCompletedEventHandler publicPayOrdersCompletedHandlers;
         
         /// <summary>
         /// Every event below stores its handlers in its own field and routes add/remove through the
@@ -137,120 +137,120 @@ namespace Oauth.TalneVanWebService {
         /// including while a call's completion is being raised.
         /// </summary>
         public event UserBatchOrdersCompletedEventHandler UserBatchOrdersCompleted {
-            add { CombineHandler(ref ay, value); }
-            remove { RemoveHandler(ref ay, value); }
+            add { CombineHandler(ref userBatchOrdersCompletedHandlers, value); }
+            remove { RemoveHandler(ref userBatchOrdersCompletedHandlers, value); }
         }
         public event ActiveCodeListCompletedEventHandler ActiveCodeListCompleted {
-            add { CombineHandler(ref az, value); }
-            remove { RemoveHandler(ref az, value); }
+            add { CombineHandler(ref activeCodeListCompletedHandlers, value); }
+            remove { RemoveHandler(ref activeCodeListCompletedHandlers, value); }
         }
         public event ActiveCodeSingleCompletedEventHandler ActiveCodeSingleCompleted {
-            add { CombineHandler(ref ba, value); }
-            remove { RemoveHandler(ref ba, value); }
+            add { CombineHandler(ref activeCodeSingleCompletedHandlers, value); }
+            remove { RemoveHandler(ref activeCodeSingleCompletedHandlers, value); }
         }
         public event BuyActiveCodeCompletedEventHandler BuyActiveCodeCompleted {
-            add { CombineHandler(ref bb, value); }
-            remove { RemoveHandler(ref bb, value); }
+            add { CombineHandler(ref buyActiveCodeCompletedHandlers, value); }
+            remove { RemoveHandler(ref buyActiveCodeCompletedHandlers, value); }
         }
         public event PlantCodeSourceCompletedEventHandler PlantCodeSourceCompleted {
-            add { CombineHandler(ref bc, value); }
-            remove { RemoveHandler(ref bc, value); }
+            add { CombineHandler(ref plantCodeSourceCompletedHandlers, value); }
+            remove { RemoveHandler(ref plantCodeSourceCompletedHandlers, value); }
         }
         public event SinglePlantCodeSourceCompletedEventHandler SinglePlantCodeSourceCompleted {
-            add { CombineHandler(ref bd, value); }
-            remove { RemoveHandler(ref bd, value); }
+            add { CombineHandler(ref singlePlantCodeSourceCompletedHandlers, value); }
+            remove { RemoveHandler(ref singlePlantCodeSourceCompletedHandlers, value); }
         }
         public event LowerUserSourceCompletedEventHandler LowerUserSourceCompleted {
-            add { CombineHandler(ref be, value); }
-            remove { RemoveHandler(ref be, value); }
+            add { CombineHandler(ref lowerUserSourceCompletedHandlers, value); }
+            remove { RemoveHandler(ref lowerUserSourceCompletedHandlers, value); }
         }
         public event WebCallOrdersCompletedEventHandler WebCallOrdersCompleted {
-            add { CombineHandler(ref bf, value); }
-            remove { RemoveHandler(ref bf, value); }
+            add { CombineHandler(ref webCallOrdersCompletedHandlers, value); }
+            remove { RemoveHandler(ref webCallOrdersCompletedHandlers, value); }
         }
         public event WebCallOrdersCountCompletedEventHandler WebCallOrdersCountCompleted {
-            add { CombineHandler(ref bg, value); }
-            remove { RemoveHandler(ref bg, value); }
+            add { CombineHandler(ref webCallOrdersCountCompletedHandlers, value); }
+            remove { RemoveHandler(ref webCallOrdersCountCompletedHandlers, value); }
         }
         public event WebGameOrdersCompletedEventHandler WebGameOrdersCompleted {
-            add { CombineHandler(ref bh, value); }
-            remove { RemoveHandler(ref bh, value); }
+            add { CombineHandler(ref webGameOrdersCompletedHandlers, value); }
+            remove { RemoveHandler(ref webGameOrdersCompletedHandlers, value); }
         }
         public event WebGameOrdersCountCompletedEventHandler WebGameOrdersCountCompleted {
-            add { CombineHandler(ref bi, value); }
-            remove { RemoveHandler(ref bi, value); }
+            add { CombineHandler(ref webGameOrdersCountCompletedHandlers, value); }
+            remove { RemoveHandler(ref webGameOrdersCountCompletedHandlers, value); }
         }
         public event WebFundsSourceCompletedEventHandler WebFundsSourceCompleted {
-            add { CombineHandler(ref bj, value); }
-            remove { RemoveHandler(ref bj, value); }
+            add { CombineHandler(ref webFundsSourceCompletedHandlers, value); }
+            remove { RemoveHandler(ref webFundsSourceCompletedHandlers, value); }
         }
         public event WebFundsSourceCountCompletedEventHandler WebFundsSourceCountCompleted {
-            add { CombineHandler(ref bk, value); }
-            remove { RemoveHandler(ref bk, value); }
+            add { CombineHandler(ref webFundsSourceCountCompletedHandlers, value); }
+            remove { RemoveHandler(ref webFundsSourceCountCompletedHandlers, value); }
         }
         public event WebNoticeSourceCompletedEventHandler WebNoticeSourceCompleted {
-            add { CombineHandler(ref bl, value); }
-            remove { RemoveHandler(ref bl, value); }
+            add { CombineHandler(ref webNoticeSourceCompletedHandlers, value); }
+            remove { RemoveHandler(ref webNoticeSourceCompletedHandlers, value); }
         }
         public event WebNoticeSourceCountCompletedEventHandler WebNoticeSourceCountCompleted {
-            add { CombineHandler(ref bm, value); }
-            remove { RemoveHandler(ref bm, value); }
+            add { CombineHandler(ref webNoticeSourceCountCompletedHandlers, value); }
+            remove { RemoveHandler(ref webNoticeSourceCountCompletedHandlers, value); }
         }
         public event WebMBValidityCompletedEventHandler WebMBValidityCompleted {
-            add { CombineHandler(ref bn, value); }
-            remove { RemoveHandler(ref bn, value); }
+            add { CombineHandler(ref webMBValidityCompletedHandlers, value); }
+            remove { RemoveHandler(ref webMBValidityCompletedHandlers, value); }
         }
         public event UpdateMBInfoCompletedEventHandler UpdateMBInfoCompleted {
-            add { CombineHandler(ref bo, value); }
-            remove { RemoveHandler(ref bo, value); }
+            add { CombineHandler(ref updateMBInfoCompletedHandlers, value); }
+            remove { RemoveHandler(ref updateMBInfoCompletedHandlers, value); }
         }
         public event WebProfitCompletedEventHandler WebProfitCompleted {
-            add { CombineHandler(ref bp, value); }
-            remove { RemoveHandler(ref bp, value); }
+            add { CombineHandler(ref webProfitCompletedHandlers, value); }
+            remove { RemoveHandler(ref webProfitCompletedHandlers, value); }
         }
         public event SupplyDescCompletedEventHandler SupplyDescCompleted {
-            add { CombineHandler(ref bq, value); }
-            remove { RemoveHandler(ref bq, value); }
+            add { CombineHandler(ref supplyDescCompletedHandlers, value); }
+            remove { RemoveHandler(ref supplyDescCompletedHandlers, value); }
         }
         public event LLProductStatusCompletedEventHandler LLProductStatusCompleted {
-            add { CombineHandler(ref br, value); }
-            remove { RemoveHandler(ref br, value); }
+            add { CombineHandler(ref lLProductStatusCompletedHandlers, value); }
+            remove { RemoveHandler(ref lLProductStatusCompletedHandlers, value); }
         }
         public event IsShowPublicPayCompletedEventHandler IsShowPublicPayCompleted {
-            add { CombineHandler(ref bs, value); }
-            remove { RemoveHandler(ref bs, value); }
+            add { CombineHandler(ref isShowPublicPayCompletedHandlers, value); }
+            remove { RemoveHandler(ref isShowPublicPayCompletedHandlers, value); }
         }
         public event GetTokenCompletedEventHandler GetTokenCompleted {
-            add { CombineHandler(ref bt, value); }
-            remove { RemoveHandler(ref bt, value); }
+            add { CombineHandler(ref getTokenCompletedHandlers, value); }
+            remove { RemoveHandler(ref getTokenCompletedHandlers, value); }
         }
         public event LoginVerCompletedEventHandler LoginVerCompleted {
-            add { CombineHandler(ref bu, value); }
-            remove { RemoveHandler(ref bu, value); }
+            add { CombineHandler(ref loginVerCompletedHandlers, value); }
+            remove { RemoveHandler(ref loginVerCompletedHandlers, value); }
         }
         public event LoginVerWebCompletedEventHandler LoginVerWebCompleted {
-            add { CombineHandler(ref bv, value); }
-            remove { RemoveHandler(ref bv, value); }
+            add { CombineHandler(ref loginVerWebCompletedHandlers, value); }
+            remove { RemoveHandler(ref loginVerWebCompletedHandlers, value); }
         }
         public event WriteLogCompletedEventHandler WriteLogCompleted {
-            add { CombineHandler(ref bw, value); }
-            remove { RemoveHandler(ref bw, value); }
+            add { CombineHandler(ref writeLogCompletedHandlers, value); }
+            remove { RemoveHandler(ref writeLogCompletedHandlers, value); }
         }
         public event IsExistUserCompletedEventHandler IsExistUserCompleted {
-            add { CombineHandler(ref bx, value); }
-            remove { RemoveHandler(ref bx, value); }
+            add { CombineHandler(ref isExistUserCompletedHandlers, value); }
+            remove { RemoveHandler(ref isExistUserCompletedHandlers, value); }
         }
         /// <summary>
         /// This event uses field bz, not by; each event must keep a distinct field or two events
         /// would share one handler list.
         /// </summary>
         public event AddUserBaseCompletedEventHandler AddUserBaseCompleted {
-            add { CombineHandler(ref bz, value); }
-            remove { RemoveHandler(ref bz, value); }
+            add { CombineHandler(ref addUserBaseCompletedHandlers, value); }
+            remove { RemoveHandler(ref addUserBaseCompletedHandlers, value); }
         }
         public event AddWebUserBaseCompletedEventHandler AddWebUserBaseCompleted {
-            add { CombineHandler(ref ca, value); }
-            remove { RemoveHandler(ref ca, value); }
+            add { CombineHandler(ref addWebUserBaseCompletedHandlers, value); }
+            remove { RemoveHandler(ref addWebUserBaseCompletedHandlers, value); }
         }
     }
 }
