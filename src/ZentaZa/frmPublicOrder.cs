@@ -82,22 +82,21 @@ namespace ZentaZa
             InitializeComponent();
         }
 
-        private void frmGameOrder_Load(object sender, EventArgs e)
+        private void frmPublicOrder_Load(object sender, EventArgs e)
         {
             this.cmbProvince.Items.Clear();
             string html = frmPublicOrder.GetHttphtmlMobileT("http://op.juhe.cn/ofpay/public/province?key=YOUR_JUHE_KEY&dtype=json", Encoding.UTF8);
-            string str = "{\"provinceId\":\"(?<provinceId>.*?)\",\"provinceName\":\"(?<provinceName>.*?)\"}";
-            Regex Regex = new Regex(str, RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            MatchCollection matchCollections = Regex.Matches(html);
-            if (matchCollections.Count > 0)
+            string pattern = "{\"provinceId\":\"(?<provinceId>.*?)\",\"provinceName\":\"(?<provinceName>.*?)\"}";
+            Regex regex = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            MatchCollection matches = regex.Matches(html);
+            if (matches.Count > 0)
             {
-                for (int i = 0; i < matchCollections.Count; i++)
+                for (int i = 0; i < matches.Count; i++)
                 {
-                    ComBoxItem comBoxItem = new ComBoxItem();
-                    string[] groups = new string[] { matchCollections[i].Groups["provinceId"].ToString(), "|", matchCollections[i].Groups["provinceName"].ToString() };
-                    comBoxItem.Value = string.Concat(groups);
-                    comBoxItem.Text = matchCollections[i].Groups["provinceName"].ToString();
-                    this.cmbProvince.Items.Add(comBoxItem);
+                    ComBoxItem item = new ComBoxItem();
+                    item.Value = string.Concat(matches[i].Groups["provinceId"].ToString(), "|", matches[i].Groups["provinceName"].ToString());
+                    item.Text = matches[i].Groups["provinceName"].ToString();
+                    this.cmbProvince.Items.Add(item);
                 }
                 this.cmbProvince.Items.Insert(0, new ComBoxItem("-1", "--请选择--"));
                 this.cmbProvince.SelectedIndex = 0;
@@ -128,22 +127,21 @@ namespace ZentaZa
                 this.btnSub.Enabled = false;
                 return;
             }
-            string[] strArrays = value.Split(new char[] { '|' });
-            string str = strArrays[0];
-            string str1 = strArrays[1];
-            string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat("http://op.juhe.cn/ofpay/public/project?key=YOUR_JUHE_KEY&dtype=json&provid=", str, "&cityid=", str1), Encoding.UTF8);
-            string str2 = "{\"provinceId\":\"(?<provinceId>.*?)\",\"cityId\":\"(?<cityId>.*?)\",\"payProjectId\":\"(?<payProjectId>.*?)\",\"payProjectName\":\"(?<payProjectName>.*?)\"}";
-            Regex Regex = new Regex(str2, RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            MatchCollection matchCollections = Regex.Matches(html);
-            if (matchCollections.Count > 0)
+            string[] values = value.Split('|');
+            string provinceId = values[0];
+            string cityId = values[1];
+            string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat("http://op.juhe.cn/ofpay/public/project?key=YOUR_JUHE_KEY&dtype=json&provid=", provinceId, "&cityid=", cityId), Encoding.UTF8);
+            string pattern = "{\"provinceId\":\"(?<provinceId>.*?)\",\"cityId\":\"(?<cityId>.*?)\",\"payProjectId\":\"(?<payProjectId>.*?)\",\"payProjectName\":\"(?<payProjectName>.*?)\"}";
+            Regex regex = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            MatchCollection matches = regex.Matches(html);
+            if (matches.Count > 0)
             {
-                for (int i = 0; i < matchCollections.Count; i++)
+                for (int i = 0; i < matches.Count; i++)
                 {
-                    ComBoxItem comBoxItem = new ComBoxItem();
-                    string[] groups = new string[] { matchCollections[i].Groups["provinceId"].ToString(), "|", matchCollections[i].Groups["cityId"].ToString(), "|", matchCollections[i].Groups["payProjectId"].ToString(), "|", matchCollections[i].Groups["payProjectName"].ToString() };
-                    comBoxItem.Value = string.Concat(groups);
-                    comBoxItem.Text = matchCollections[i].Groups["payProjectName"].ToString();
-                    this.cmbProject.Items.Add(comBoxItem);
+                    ComBoxItem item = new ComBoxItem();
+                    item.Value = string.Concat(matches[i].Groups["provinceId"].ToString(), "|", matches[i].Groups["cityId"].ToString(), "|", matches[i].Groups["payProjectId"].ToString(), "|", matches[i].Groups["payProjectName"].ToString());
+                    item.Text = matches[i].Groups["payProjectName"].ToString();
+                    this.cmbProject.Items.Add(item);
                 }
                 this.cmbProject.Items.Insert(0, new ComBoxItem("-1", "--请选择--"));
                 this.cmbProject.SelectedIndex = 0;
@@ -166,29 +164,29 @@ namespace ZentaZa
                 this.comboBox1.Enabled = false;
                 return;
             }
-            string[] strArrays = value.Split(new char[] { '|' });
-            string str = strArrays[0];
-            string str1 = strArrays[1];
-            string str2 = strArrays[2];
-            string str3 = strArrays[3];
-            string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat(new string[] { "http://op.juhe.cn/ofpay/public/query?key=YOUR_JUHE_KEY&dtype=json&provid=", str, "&cityid=", str1, "&type=", str2, "&code=", str3 }), Encoding.UTF8);
-            string regValue = Globals.GetRegValue("\"reason\":\"(.*?)\",", html);
-            if (regValue != "查询成功")
+            string[] values = value.Split('|');
+            string provinceId = values[0];
+            string cityId = values[1];
+            string projectId = values[2];
+            string unitId = values[3];
+            string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat("http://op.juhe.cn/ofpay/public/query?key=YOUR_JUHE_KEY&dtype=json&provid=", provinceId, "&cityid=", cityId, "&type=", projectId, "&code=", unitId), Encoding.UTF8);
+            string reason = Globals.GetRegValue("\"reason\":\"(.*?)\",", html);
+            if (reason != "查询成功")
             {
-                MessageBox.Show(regValue, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(reason, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            string str4 = "{\"productId\":\"(?<productId>.*?)\",\"productName\":\"(?<productName>.*?)\",\"inprice\":⅛(?<payProjectId>.*?)⅛}";
-            Regex Regex = new Regex(str4, RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            MatchCollection matchCollections = Regex.Matches(html.Replace("[", "⅛").Replace("]", "⅛"));
-            if (matchCollections.Count > 0)
+            string pattern = "{\"productId\":\"(?<productId>.*?)\",\"productName\":\"(?<productName>.*?)\",\"inprice\":⅛(?<payProjectId>.*?)⅛}";
+            Regex regex = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            MatchCollection matches = regex.Matches(html.Replace("[", "⅛").Replace("]", "⅛"));
+            if (matches.Count > 0)
             {
-                for (int i = 0; i < matchCollections.Count; i++)
+                for (int i = 0; i < matches.Count; i++)
                 {
-                    ComBoxItem comBoxItem = new ComBoxItem();
-                    comBoxItem.Value = string.Concat(matchCollections[i].Groups["productId"].ToString(), "|", matchCollections[i].Groups["productName"].ToString());
-                    comBoxItem.Text = matchCollections[i].Groups["productName"].ToString();
-                    this.comboBox1.Items.Add(comBoxItem);
+                    ComBoxItem item = new ComBoxItem();
+                    item.Value = string.Concat(matches[i].Groups["productId"].ToString(), "|", matches[i].Groups["productName"].ToString());
+                    item.Text = matches[i].Groups["productName"].ToString();
+                    this.comboBox1.Items.Add(item);
                 }
                 this.comboBox1.Items.Insert(0, new ComBoxItem("-1", "--请选择--"));
                 this.comboBox1.SelectedIndex = 0;
@@ -213,24 +211,22 @@ namespace ZentaZa
                 this.cmbEn.Enabled = false;
                 return;
             }
-            string[] strArrays = value.Split(new char[] { '|' });
-            string str = strArrays[0];
-            string str1 = strArrays[1];
-            string str2 = strArrays[2];
-            string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat(new string[] { "http://op.juhe.cn/ofpay/public/unit?key=YOUR_JUHE_KEY&dtype=json&provid=", str, "&cityid=", str1, "&type=", str2 }), Encoding.UTF8);
-            string str3 = "{\"provinceId\":\"(?<provinceId>.*?)\",\"cityId\":\"(?<cityId>.*?)\",\"payProjectId\":\"(?<payProjectId>.*?)\",\"payUnitId\":\"(?<payUnitId>.*?)\",\"payUnitName\":\"(?<payUnitName>.*?)\"}";
-            Regex Regex = new Regex(str3, RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            MatchCollection matchCollections = Regex.Matches(html);
-            if (matchCollections.Count > 0)
+            string[] values = value.Split('|');
+            string provinceId = values[0];
+            string cityId = values[1];
+            string projectId = values[2];
+            string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat("http://op.juhe.cn/ofpay/public/unit?key=YOUR_JUHE_KEY&dtype=json&provid=", provinceId, "&cityid=", cityId, "&type=", projectId), Encoding.UTF8);
+            string pattern = "{\"provinceId\":\"(?<provinceId>.*?)\",\"cityId\":\"(?<cityId>.*?)\",\"payProjectId\":\"(?<payProjectId>.*?)\",\"payUnitId\":\"(?<payUnitId>.*?)\",\"payUnitName\":\"(?<payUnitName>.*?)\"}";
+            Regex regex = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            MatchCollection matches = regex.Matches(html);
+            if (matches.Count > 0)
             {
-                for (int i = 0; i < matchCollections.Count; i++)
+                for (int i = 0; i < matches.Count; i++)
                 {
-                    ComBoxItem comBoxItem = new ComBoxItem();
-                    string text = matchCollections[i].Groups["payProjectId"].ToString();
-                    string[] groups = new string[] { matchCollections[i].Groups["provinceId"].ToString(), "|", matchCollections[i].Groups["cityId"].ToString(), "|", text, "|", matchCollections[i].Groups["payUnitId"].ToString(), "|", matchCollections[i].Groups["payUnitName"].ToString() };
-                    comBoxItem.Value = string.Concat(groups);
-                    comBoxItem.Text = matchCollections[i].Groups["payUnitName"].ToString();
-                    this.cmbEn.Items.Add(comBoxItem);
+                    ComBoxItem item = new ComBoxItem();
+                    item.Value = string.Concat(matches[i].Groups["provinceId"].ToString(), "|", matches[i].Groups["cityId"].ToString(), "|", matches[i].Groups["payProjectId"].ToString(), "|", matches[i].Groups["payUnitId"].ToString(), "|", matches[i].Groups["payUnitName"].ToString());
+                    item.Text = matches[i].Groups["payUnitName"].ToString();
+                    this.cmbEn.Items.Add(item);
                 }
                 this.cmbEn.Items.Insert(0, new ComBoxItem("-1", "--请选择--"));
                 this.cmbEn.SelectedIndex = 0;
@@ -263,21 +259,20 @@ namespace ZentaZa
                 this.btnSub.Enabled = false;
                 return;
             }
-            string[] strArrays = value.Split(new char[] { '|' });
-            string str = strArrays[0];
-            string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat("http://op.juhe.cn/ofpay/public/city?key=YOUR_JUHE_KEY&dtype=json&provid=", str), Encoding.UTF8);
-            string str1 = "{\"provinceId\":\"(?<provinceId>.*?)\",\"cityId\":\"(?<cityId>.*?)\",\"cityName\":\"(?<cityName>.*?)\"}";
-            Regex Regex = new Regex(str1, RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            MatchCollection matchCollections = Regex.Matches(html);
-            if (matchCollections.Count > 0)
+            string[] values = value.Split('|');
+            string provinceId = values[0];
+            string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat("http://op.juhe.cn/ofpay/public/city?key=YOUR_JUHE_KEY&dtype=json&provid=", provinceId), Encoding.UTF8);
+            string pattern = "{\"provinceId\":\"(?<provinceId>.*?)\",\"cityId\":\"(?<cityId>.*?)\",\"cityName\":\"(?<cityName>.*?)\"}";
+            Regex regex = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            MatchCollection matches = regex.Matches(html);
+            if (matches.Count > 0)
             {
-                for (int i = 0; i < matchCollections.Count; i++)
+                for (int i = 0; i < matches.Count; i++)
                 {
-                    ComBoxItem comBoxItem = new ComBoxItem();
-                    string[] groups = new string[] { matchCollections[i].Groups["provinceId"].ToString(), "|", matchCollections[i].Groups["cityId"].ToString(), "|", matchCollections[i].Groups["cityName"].ToString() };
-                    comBoxItem.Value = string.Concat(groups);
-                    comBoxItem.Text = matchCollections[i].Groups["cityName"].ToString();
-                    this.cmbCity.Items.Add(comBoxItem);
+                    ComBoxItem item = new ComBoxItem();
+                    item.Value = string.Concat(matches[i].Groups["provinceId"].ToString(), "|", matches[i].Groups["cityId"].ToString(), "|", matches[i].Groups["cityName"].ToString());
+                    item.Text = matches[i].Groups["cityName"].ToString();
+                    this.cmbCity.Items.Add(item);
                 }
                 this.cmbCity.Items.Insert(0, new ComBoxItem("-1", "--请选择--"));
                 this.cmbCity.SelectedIndex = 0;
@@ -287,7 +282,7 @@ namespace ZentaZa
 
         public static string GetHttphtmlMobileT(string url, Encoding en)
         {
-            HttpWebResponse responseStream;
+            HttpWebResponse response;
             HttpWebRequest httpWebRequest = WebRequest.Create(url) as HttpWebRequest;
             httpWebRequest.ContentType = "application/x-www-form-urlencoded";
             httpWebRequest.Method = "GET";
@@ -296,13 +291,13 @@ namespace ZentaZa
             httpWebRequest.Accept = "application/json, text/javascript, */*; q=0.01";
             try
             {
-                responseStream = httpWebRequest.GetResponse() as HttpWebResponse;
-                using (responseStream)
-                using (StreamReader streamReader = new StreamReader(responseStream.GetResponseStream(), en))
+                response = httpWebRequest.GetResponse() as HttpWebResponse;
+                using (response)
+                using (StreamReader streamReader = new StreamReader(response.GetResponseStream(), en))
                 {
-                    string end = streamReader.ReadToEnd();
+                    string html = streamReader.ReadToEnd();
                     streamReader.Close();
-                    return end;
+                    return html;
                 }
             }
             catch
@@ -356,67 +351,67 @@ namespace ZentaZa
             else
             {
                 this.btnSub.Enabled = false;
-                string str = (this.cmbProvince.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' })[1];
-                string str1 = (this.cmbCity.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' })[2];
-                string str2 = (this.cmbProject.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' })[3];
-                string str3 = "";
-                if (str2 == "水费")
+                string provinceName = (this.cmbProvince.SelectedItem as ComBoxItem).Value.ToString().Split('|')[1];
+                string cityName = (this.cmbCity.SelectedItem as ComBoxItem).Value.ToString().Split('|')[2];
+                string projectName = (this.cmbProject.SelectedItem as ComBoxItem).Value.ToString().Split('|')[3];
+                string typeCode = "";
+                if (projectName == "水费")
                 {
-                    str3 = "001";
+                    typeCode = "001";
                 }
-                if (str2 == "燃气费")
+                if (projectName == "燃气费")
                 {
-                    str3 = "003";
+                    typeCode = "003";
                 }
-                if (str2 == "电费")
+                if (projectName == "电费")
                 {
-                    str3 = "002";
+                    typeCode = "002";
                 }
-                string[] strArrays = (this.cmbEn.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' });
-                string str4 = strArrays[0];
-                string str5 = strArrays[1];
-                string str6 = strArrays[2];
-                string str7 = strArrays[3];
-                string str8 = strArrays[4];
-                string[] strArrays1 = (this.comboBox1.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' });
-                string str9 = strArrays1[0];
-                string str10 = strArrays1[1];
-                string str11 = Globals.ToDBC(this.textBox3.Text.Trim());
-                string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat(new string[] { "http://op.juhe.cn/ofpay/public/balance?key=YOUR_JUHE_KEY&cityname=", HttpUtility.UrlEncode(str1), "&provname=", HttpUtility.UrlEncode(str), "&type=", str3, "&code=", str7, "&name=", HttpUtility.UrlEncode(str8), "&account=", str11, "&cardid=", str9 }), Encoding.UTF8);
+                string[] unitValues = (this.cmbEn.SelectedItem as ComBoxItem).Value.ToString().Split('|');
+                string provinceId = unitValues[0];
+                string cityId = unitValues[1];
+                string projectId = unitValues[2];
+                string unitId = unitValues[3];
+                string unitName = unitValues[4];
+                string[] productValues = (this.comboBox1.SelectedItem as ComBoxItem).Value.ToString().Split('|');
+                string productId = productValues[0];
+                string productName = productValues[1];
+                string account = Globals.ToDBC(this.textBox3.Text.Trim());
+                string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat("http://op.juhe.cn/ofpay/public/balance?key=YOUR_JUHE_KEY&cityname=", HttpUtility.UrlEncode(cityName), "&provname=", HttpUtility.UrlEncode(provinceName), "&type=", typeCode, "&code=", unitId, "&name=", HttpUtility.UrlEncode(unitName), "&account=", account, "&cardid=", productId), Encoding.UTF8);
                 if (html == "ERROR")
                 {
                     MessageBox.Show("查询失败，请稍后再试", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
-                    string regValue = Globals.GetRegValue("\"reason\":\"(.*?)\",", html);
-                    if (regValue != "查询成功")
+                    string reason = Globals.GetRegValue("\"reason\":\"(.*?)\",", html);
+                    if (reason != "查询成功")
                     {
-                        MessageBox.Show(regValue, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(reason, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     else
                     {
-                        string regValue1 = Globals.GetRegValue("\"balance\":\"(.*?)\"", html);
-                        if (string.IsNullOrEmpty(regValue1))
+                        string balance = Globals.GetRegValue("\"balance\":\"(.*?)\"", html);
+                        if (string.IsNullOrEmpty(balance))
                         {
                             MessageBox.Show("缴费帐号信息查询失败，请稍后再试！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            string str12 = Globals.GetRegValue("\"accountName\":\"(.*?)\"", html);
-                            if (string.IsNullOrEmpty(str12))
+                            string accountName = Globals.GetRegValue("\"accountName\":\"(.*?)\"", html);
+                            if (string.IsNullOrEmpty(accountName))
                             {
-                                MessageBox.Show(regValue1, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(balance, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             else
                             {
-                                string str13 = Globals.ToDBC(this.textBox4.Text.Trim());
-                                if (MessageBox.Show(string.Concat("缴费帐号：", str11, " 户主姓名：", str12, " 缴费金额：", str13), "确认缴费", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+                                string amount = Globals.ToDBC(this.textBox4.Text.Trim());
+                                if (MessageBox.Show(string.Concat("缴费帐号：", account, " 户主姓名：", accountName, " 缴费金额：", amount), "确认缴费", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                                 {
-                                    string str14 = Globals.GetRegValue("\"contractNo\":\"(.*?)\"", html);
-                                    string dBC = Globals.ToDBC(this.textBox2.Text.Trim());
-                                    string str15 = DEncrypt.MD5Encoding(this.textBox1.Text.Trim(), "YOUR_COMM_KEY");
-                                    string str16 = DEncrypt.MD5Encoding(string.Concat(new string[] { StringPlus.Token, str11, str13, dBC, str15, str4, str5, str6, str7, str9 }), "YOUR_COMM_KEY");
+                                    string contractNo = Globals.GetRegValue("\"contractNo\":\"(.*?)\"", html);
+                                    string userPrice = Globals.ToDBC(this.textBox2.Text.Trim());
+                                    string payPwd = DEncrypt.MD5Encoding(this.textBox1.Text.Trim(), "YOUR_COMM_KEY");
+                                    string sign = DEncrypt.MD5Encoding(string.Concat(StringPlus.Token, account, amount, userPrice, payPwd, provinceId, cityId, projectId, unitId, productId), "YOUR_COMM_KEY");
                                     StringBuilder stringBuilder = new StringBuilder();
                                     stringBuilder.AppendFormat("UserID={0}", StringPlus.UserID).Append("&");
                                     stringBuilder.AppendFormat("UserName={0}", StringPlus.UserName).Append("&");
@@ -424,36 +419,36 @@ namespace ZentaZa
                                     stringBuilder.AppendFormat("Token={0}", StringPlus.Token).Append("&");
                                     stringBuilder.AppendFormat("SessionID={0}", StringPlus.SessionID).Append("&");
                                     stringBuilder.AppendFormat("PlantID={0}", StringPlus.PlantID).Append("&");
-                                    stringBuilder.AppendFormat("provid={0}", str4).Append("&");
-                                    stringBuilder.AppendFormat("provname={0}", str).Append("&");
-                                    stringBuilder.AppendFormat("cityid={0}", str5).Append("&");
-                                    stringBuilder.AppendFormat("cityname={0}", str1).Append("&");
-                                    stringBuilder.AppendFormat("type={0}", str6).Append("&");
-                                    stringBuilder.AppendFormat("payProjectName={0}", str2).Append("&");
-                                    stringBuilder.AppendFormat("code={0}", str7).Append("&");
-                                    stringBuilder.AppendFormat("payUnitName={0}", str8).Append("&");
-                                    stringBuilder.AppendFormat("cardid={0}", str9).Append("&");
-                                    stringBuilder.AppendFormat("productName={0}", str10).Append("&");
-                                    stringBuilder.AppendFormat("account={0}", str11).Append("&");
-                                    stringBuilder.AppendFormat("contract={0}", str14).Append("&");
-                                    stringBuilder.AppendFormat("cardnum={0}", str13).Append("&");
-                                    stringBuilder.AppendFormat("UserPrice={0}", dBC).Append("&");
+                                    stringBuilder.AppendFormat("provid={0}", provinceId).Append("&");
+                                    stringBuilder.AppendFormat("provname={0}", provinceName).Append("&");
+                                    stringBuilder.AppendFormat("cityid={0}", cityId).Append("&");
+                                    stringBuilder.AppendFormat("cityname={0}", cityName).Append("&");
+                                    stringBuilder.AppendFormat("type={0}", projectId).Append("&");
+                                    stringBuilder.AppendFormat("payProjectName={0}", projectName).Append("&");
+                                    stringBuilder.AppendFormat("code={0}", unitId).Append("&");
+                                    stringBuilder.AppendFormat("payUnitName={0}", unitName).Append("&");
+                                    stringBuilder.AppendFormat("cardid={0}", productId).Append("&");
+                                    stringBuilder.AppendFormat("productName={0}", productName).Append("&");
+                                    stringBuilder.AppendFormat("account={0}", account).Append("&");
+                                    stringBuilder.AppendFormat("contract={0}", contractNo).Append("&");
+                                    stringBuilder.AppendFormat("cardnum={0}", amount).Append("&");
+                                    stringBuilder.AppendFormat("UserPrice={0}", userPrice).Append("&");
                                     stringBuilder.AppendFormat("ProductID={0}", this.PID).Append("&");
-                                    stringBuilder.AppendFormat("Sign={0}", str16);
+                                    stringBuilder.AppendFormat("Sign={0}", sign);
                                     DataSet dataSet = new DataSet();
                                     dataSet.Tables.Add(StringPlus.SetDataTable(stringBuilder.ToString()));
-                                    string str17 = StringPlus.ServiceManage.PublicRecharge(dataSet);
-                                    string[] strArrays2 = str17.Split(new char[] { '|' });
-                                    if (strArrays2[0] == "1000")
+                                    string result = StringPlus.ServiceManage.PublicRecharge(dataSet);
+                                    string[] results = result.Split('|');
+                                    if (results[0] == "1000")
                                     {
                                         this.isSupp = false;
                                         this.PID = "";
-                                        this.frmGameOrder_Load(sender, e);
-                                        MessageBox.Show(string.Concat("提交成功！订单号：", strArrays2[2]));
+                                        this.frmPublicOrder_Load(sender, e);
+                                        MessageBox.Show(string.Concat("提交成功！订单号：", results[2]));
                                     }
                                     else
                                     {
-                                        MessageBox.Show(strArrays2[1]);
+                                        MessageBox.Show(results[1]);
                                         return;
                                     }
                                 }
@@ -498,57 +493,57 @@ namespace ZentaZa
             }
             else
             {
-                string str = (this.cmbProvince.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' })[1];
-                string str1 = (this.cmbCity.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' })[2];
-                string str2 = (this.cmbProject.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' })[3];
-                string str3 = "";
-                if (str2 == "水费")
+                string provinceName = (this.cmbProvince.SelectedItem as ComBoxItem).Value.ToString().Split('|')[1];
+                string cityName = (this.cmbCity.SelectedItem as ComBoxItem).Value.ToString().Split('|')[2];
+                string projectName = (this.cmbProject.SelectedItem as ComBoxItem).Value.ToString().Split('|')[3];
+                string typeCode = "";
+                if (projectName == "水费")
                 {
-                    str3 = "001";
+                    typeCode = "001";
                 }
-                if (str2 == "燃气费")
+                if (projectName == "燃气费")
                 {
-                    str3 = "003";
+                    typeCode = "003";
                 }
-                if (str2 == "电费")
+                if (projectName == "电费")
                 {
-                    str3 = "002";
+                    typeCode = "002";
                 }
-                string[] strArrays = (this.cmbEn.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' });
-                string str4 = strArrays[3];
-                string str5 = strArrays[4];
-                string[] strArrays1 = (this.comboBox1.SelectedItem as ComBoxItem).Value.ToString().Split(new char[] { '|' });
-                string str6 = strArrays1[0];
-                string text = Globals.ToDBC(this.textBox3.Text.Trim());
-                string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat(new string[] { "http://op.juhe.cn/ofpay/public/balance?key=YOUR_JUHE_KEY&cityname=", HttpUtility.UrlEncode(str1), "&provname=", HttpUtility.UrlEncode(str), "&type=", str3, "&code=", str4, "&name=", HttpUtility.UrlEncode(str5), "&account=", text, "&cardid=", str6 }), Encoding.UTF8);
+                string[] unitValues = (this.cmbEn.SelectedItem as ComBoxItem).Value.ToString().Split('|');
+                string unitId = unitValues[3];
+                string unitName = unitValues[4];
+                string[] productValues = (this.comboBox1.SelectedItem as ComBoxItem).Value.ToString().Split('|');
+                string productId = productValues[0];
+                string account = Globals.ToDBC(this.textBox3.Text.Trim());
+                string html = frmPublicOrder.GetHttphtmlMobileT(string.Concat("http://op.juhe.cn/ofpay/public/balance?key=YOUR_JUHE_KEY&cityname=", HttpUtility.UrlEncode(cityName), "&provname=", HttpUtility.UrlEncode(provinceName), "&type=", typeCode, "&code=", unitId, "&name=", HttpUtility.UrlEncode(unitName), "&account=", account, "&cardid=", productId), Encoding.UTF8);
                 if (html == "ERROR")
                 {
                     MessageBox.Show("查询失败，请稍后再试", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
-                    string regValue = Globals.GetRegValue("\"reason\":\"(.*?)\",", html);
-                    if (regValue != "查询成功")
+                    string reason = Globals.GetRegValue("\"reason\":\"(.*?)\",", html);
+                    if (reason != "查询成功")
                     {
-                        MessageBox.Show(regValue, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(reason, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     else
                     {
-                        string str7 = Globals.GetRegValue("\"balance\":\"(.*?)\"", html);
-                        if (string.IsNullOrEmpty(str7))
+                        string balance = Globals.GetRegValue("\"balance\":\"(.*?)\"", html);
+                        if (string.IsNullOrEmpty(balance))
                         {
                             MessageBox.Show("查询失败", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            string regValue1 = Globals.GetRegValue("\"accountName\":\"(.*?)\"", html);
-                            if (string.IsNullOrEmpty(regValue1))
+                            string accountName = Globals.GetRegValue("\"accountName\":\"(.*?)\"", html);
+                            if (string.IsNullOrEmpty(accountName))
                             {
-                                MessageBox.Show(str7, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(balance, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             else
                             {
-                                MessageBox.Show(string.Concat(new string[] { "缴费帐号：", text, "\n户主姓名：", regValue1, "\n欠费金额：", str7 }), "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(string.Concat("缴费帐号：", account, "\n户主姓名：", accountName, "\n欠费金额：", balance), "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 Globals.GetRegValue("\"contractNo\":\"(.*?)\"", html);
                                 this.btnSub.Enabled = true;
                             }
@@ -571,7 +566,7 @@ namespace ZentaZa
             }
             else
             {
-                string str = value.Split(new char[] { '|' })[0];
+                string productId = value.Split('|')[0];
                 StringBuilder stringBuilder = new StringBuilder();
                 stringBuilder.AppendFormat("UserID={0}", StringPlus.UserID).Append("&");
                 stringBuilder.AppendFormat("UserName={0}", StringPlus.UserName).Append("&");
@@ -580,14 +575,14 @@ namespace ZentaZa
                 stringBuilder.AppendFormat("SessionID={0}", StringPlus.SessionID).Append("&");
                 stringBuilder.AppendFormat("PlantID={0}", StringPlus.PlantID).Append("&");
                 stringBuilder.AppendFormat("par={0}", Globals.ToDBC(this.textBox4.Text.Trim().Replace(" ", ""))).Append("&");
-                stringBuilder.AppendFormat("supId={0}", str);
+                stringBuilder.AppendFormat("supId={0}", productId);
                 DataSet dataSet = new DataSet();
                 dataSet.Tables.Add(StringPlus.SetDataTable(stringBuilder.ToString()));
-                DataSet dataSet1 = null;
+                DataSet dsPrice = null;
                 try
                 {
-                    dataSet1 = StringPlus.ServiceManage.PublicPayProducePrice(dataSet);
-                    if (dataSet1 == null || dataSet1.Tables[0].Rows.Count <= 0)
+                    dsPrice = StringPlus.ServiceManage.PublicPayProducePrice(dataSet);
+                    if (dsPrice == null || dsPrice.Tables[0].Rows.Count <= 0)
                     {
                         this.btnSub.Enabled = false;
                         MessageBox.Show("暂不支持该面值，请重新填写!", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -595,8 +590,8 @@ namespace ZentaZa
                     else
                     {
                         this.isSupp = true;
-                        this.label9.Text = dataSet1.Tables[0].Rows[0]["SellPrice"].ToString();
-                        this.PID = dataSet1.Tables[0].Rows[0]["ProductID"].ToString();
+                        this.label9.Text = dsPrice.Tables[0].Rows[0]["SellPrice"].ToString();
+                        this.PID = dsPrice.Tables[0].Rows[0]["ProductID"].ToString();
                         this.btnSub.Enabled = true;
                     }
                 }
@@ -858,7 +853,7 @@ namespace ZentaZa
             this.Name = "frmPublicOrder";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "水电煤缴费";
-            this.Load += new EventHandler(this.frmGameOrder_Load);
+            this.Load += new EventHandler(this.frmPublicOrder_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ResumeLayout(false);
