@@ -475,7 +475,7 @@ namespace ZentaZa
             this.Name = "frmNewLLOrder";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "手机流量充值"; 
-            this.Load += new System.EventHandler(this.frmNewOrder_Load);
+            this.Load += new System.EventHandler(this.frmNewLLOrder_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.groupBox1.ResumeLayout(false);

@@ -186,7 +186,7 @@ namespace ZentaZa
         #endregion
 
         #region 窗体加载事件
-        private void frmNewOrder_Load(object sender, EventArgs e)
+        private void frmNewLLOrder_Load(object sender, EventArgs e)
         {
             cbRechargeType.SelectedIndex = 0;
             label4.Text = "";

@@ -30,7 +30,7 @@ namespace ZentaZa
         private int GameType = 1;
 
 
-        private void frmGameOrder_Load(object sender, EventArgs e)
+        private void frmQQGameOrder_Load(object sender, EventArgs e)
         {
             INIFile.path = Application.StartupPath + "/login.ini";
             string voice = INIFile.IniReadValue("OrderConfig", "Voice");
@@ -1274,7 +1274,7 @@ namespace ZentaZa
             this.Name = "frmQQGameOrder";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "腾讯充值";
-            this.Load += new System.EventHandler(this.frmGameOrder_Load);
+            this.Load += new System.EventHandler(this.frmQQGameOrder_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ResumeLayout(false);
