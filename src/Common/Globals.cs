@@ -20,7 +20,7 @@ namespace Common
             {
                 if (c[i] == 12288)
                 {
-                    c[i] = (char)32;
+                    c[i] = ' ';
                 }
                 else if (c[i] > 65280 && c[i] < 65375)
                 {

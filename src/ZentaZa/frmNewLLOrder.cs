@@ -241,61 +241,61 @@ namespace ZentaZa
             {
                 if (chbVoice.Checked)
                 {
-                    if (e.KeyValue == 48 || e.KeyValue == 96)
+                    if (e.KeyCode == Keys.D0 || e.KeyCode == Keys.NumPad0)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/0.wav";
                         player.PlaySync();
                     }
-                    if (e.KeyValue == 49 || e.KeyValue == 97)
+                    if (e.KeyCode == Keys.D1 || e.KeyCode == Keys.NumPad1)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/1.wav";
                         player.PlaySync();
                     }
-                    if (e.KeyValue == 50 || e.KeyValue == 98)
+                    if (e.KeyCode == Keys.D2 || e.KeyCode == Keys.NumPad2)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/2.wav";
                         player.PlaySync();
                     }
-                    if (e.KeyValue == 51 || e.KeyValue == 99)
+                    if (e.KeyCode == Keys.D3 || e.KeyCode == Keys.NumPad3)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/3.wav";
                         player.PlaySync();
                     }
-                    if (e.KeyValue == 52 || e.KeyValue == 100)
+                    if (e.KeyCode == Keys.D4 || e.KeyCode == Keys.NumPad4)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/4.wav";
                         player.PlaySync();
                     }
-                    if (e.KeyValue == 53 || e.KeyValue == 101)
+                    if (e.KeyCode == Keys.D5 || e.KeyCode == Keys.NumPad5)
                     {
                          System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/5.wav";
                         player.PlaySync();
                     }
-                    if (e.KeyValue == 54 || e.KeyValue == 102)
+                    if (e.KeyCode == Keys.D6 || e.KeyCode == Keys.NumPad6)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/6.wav";
                         player.PlaySync();
                     }
-                    if (e.KeyValue == 55 || e.KeyValue == 103)
+                    if (e.KeyCode == Keys.D7 || e.KeyCode == Keys.NumPad7)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/7.wav";
                         player.PlaySync();
                     }
-                    if (e.KeyValue == 56 || e.KeyValue == 104)
+                    if (e.KeyCode == Keys.D8 || e.KeyCode == Keys.NumPad8)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/8.wav";
                         player.PlaySync();
                     }
-                    if (e.KeyValue == 57 || e.KeyValue == 105)
+                    if (e.KeyCode == Keys.D9 || e.KeyCode == Keys.NumPad9)
                     {
                         System.Media.SoundPlayer player = new System.Media.SoundPlayer();
                         player.SoundLocation = "Sound/9.wav";

@@ -293,7 +293,7 @@ namespace ZentaZa
                     // Each pair is the key code for a digit on the main row and on the numeric
                     // keypad; both play the same clip. PlaySync blocks the UI until the clip ends,
                     // so fast typing is delayed.
-                    if (e.KeyValue == 48 || e.KeyValue == 96)
+                    if (e.KeyCode == Keys.D0 || e.KeyCode == Keys.NumPad0)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         // The path is relative, so it resolves against the process working
@@ -302,7 +302,7 @@ namespace ZentaZa
                         p.PlaySync();
                     }
 
-                    if (e.KeyValue == 49 || e.KeyValue == 97)
+                    if (e.KeyCode == Keys.D1 || e.KeyCode == Keys.NumPad1)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         p.SoundLocation = "Sound/1.wav";
@@ -310,7 +310,7 @@ namespace ZentaZa
                     }
 
 
-                    if (e.KeyValue == 50 || e.KeyValue == 98)
+                    if (e.KeyCode == Keys.D2 || e.KeyCode == Keys.NumPad2)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         p.SoundLocation = "Sound/2.wav";
@@ -318,7 +318,7 @@ namespace ZentaZa
                     }
 
 
-                    if (e.KeyValue == 51 || e.KeyValue == 99)
+                    if (e.KeyCode == Keys.D3 || e.KeyCode == Keys.NumPad3)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         p.SoundLocation = "Sound/3.wav";
@@ -326,7 +326,7 @@ namespace ZentaZa
                     }
 
 
-                    if (e.KeyValue == 52 || e.KeyValue == 100)
+                    if (e.KeyCode == Keys.D4 || e.KeyCode == Keys.NumPad4)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         p.SoundLocation = "Sound/4.wav";
@@ -334,7 +334,7 @@ namespace ZentaZa
                     }
 
 
-                    if (e.KeyValue == 53 || e.KeyValue == 101)
+                    if (e.KeyCode == Keys.D5 || e.KeyCode == Keys.NumPad5)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         p.SoundLocation = "Sound/5.wav";
@@ -342,7 +342,7 @@ namespace ZentaZa
                     }
 
 
-                    if (e.KeyValue == 54 || e.KeyValue == 102)
+                    if (e.KeyCode == Keys.D6 || e.KeyCode == Keys.NumPad6)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         p.SoundLocation = "Sound/6.wav";
@@ -350,7 +350,7 @@ namespace ZentaZa
                     }
 
 
-                    if (e.KeyValue == 55 || e.KeyValue == 103)
+                    if (e.KeyCode == Keys.D7 || e.KeyCode == Keys.NumPad7)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         p.SoundLocation = "Sound/7.wav";
@@ -358,7 +358,7 @@ namespace ZentaZa
                     }
 
 
-                    if (e.KeyValue == 56 || e.KeyValue == 104)
+                    if (e.KeyCode == Keys.D8 || e.KeyCode == Keys.NumPad8)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         p.SoundLocation = "Sound/8.wav";
@@ -366,7 +366,7 @@ namespace ZentaZa
                     }
 
 
-                    if (e.KeyValue == 57 || e.KeyValue == 105)
+                    if (e.KeyCode == Keys.D9 || e.KeyCode == Keys.NumPad9)
                     {
                         System.Media.SoundPlayer p = new System.Media.SoundPlayer();
                         p.SoundLocation = "Sound/9.wav";

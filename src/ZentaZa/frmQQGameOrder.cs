@@ -738,61 +738,61 @@ namespace ZentaZa
             {
                 if (chbVoice.Checked)
                 {
-                    if (e.KeyValue == 48 || e.KeyValue == 96)
+                    if (e.KeyCode == Keys.D0 || e.KeyCode == Keys.NumPad0)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/0.wav";
                         p.PlaySync();
                     }
-                    if (e.KeyValue == 49 || e.KeyValue == 97)
+                    if (e.KeyCode == Keys.D1 || e.KeyCode == Keys.NumPad1)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/1.wav";
                         p.PlaySync();
                     }
-                    if (e.KeyValue == 50 || e.KeyValue == 98)
+                    if (e.KeyCode == Keys.D2 || e.KeyCode == Keys.NumPad2)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/2.wav";
                         p.PlaySync();
                     } 
-                    if (e.KeyValue == 51 || e.KeyValue == 99)
+                    if (e.KeyCode == Keys.D3 || e.KeyCode == Keys.NumPad3)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/3.wav";
                         p.PlaySync();
                     }
-                    if (e.KeyValue == 52 || e.KeyValue == 100)
+                    if (e.KeyCode == Keys.D4 || e.KeyCode == Keys.NumPad4)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/4.wav";
                         p.PlaySync();
                     }
-                    if (e.KeyValue == 53 || e.KeyValue == 101)
+                    if (e.KeyCode == Keys.D5 || e.KeyCode == Keys.NumPad5)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/5.wav";
                         p.PlaySync();
                     }
-                    if (e.KeyValue == 54 || e.KeyValue == 102)
+                    if (e.KeyCode == Keys.D6 || e.KeyCode == Keys.NumPad6)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/6.wav";
                         p.PlaySync();
                     }
-                    if (e.KeyValue == 55 || e.KeyValue == 103)
+                    if (e.KeyCode == Keys.D7 || e.KeyCode == Keys.NumPad7)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/7.wav";
                         p.PlaySync();
                     }
-                    if (e.KeyValue == 56 || e.KeyValue == 104)
+                    if (e.KeyCode == Keys.D8 || e.KeyCode == Keys.NumPad8)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/8.wav";
                         p.PlaySync();
                     }
-                    if (e.KeyValue == 57 || e.KeyValue == 105)
+                    if (e.KeyCode == Keys.D9 || e.KeyCode == Keys.NumPad9)
                     {
                         SoundPlayer p = new SoundPlayer();
                         p.SoundLocation = "Sound/9.wav";
