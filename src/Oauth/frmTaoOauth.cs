@@ -23,10 +23,10 @@ namespace Oauth
             webBrowser1.ScrollBarsEnabled = false;
         }
 
-        public  frmTaoOauth(string _tb_account,string _par_pwd)
+        public  frmTaoOauth(string _tb_account,string _pay_pwd)
         {
             tb_account = _tb_account;
-            pay_pwd = _par_pwd;
+            pay_pwd = _pay_pwd;
             InitializeComponent();
             webBrowser1.ScrollBarsEnabled = false;
         }

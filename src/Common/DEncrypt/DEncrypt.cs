@@ -80,15 +80,15 @@ namespace Common.DEncrypt
         public static byte[] Encrypt(byte[] original, byte[] key)
         {
             // AES-256 in CBC mode: the key is stretched from key over a fresh salt, the IV is fresh, and salt and IV lead the output.
-            Aes des = Aes.Create();
+            Aes aes = Aes.Create();
             byte[] salt = new byte[16];
             RandomNumberGenerator.Create().GetBytes(salt);
-            des.Key = new Rfc2898DeriveBytes(key, salt, 10000).GetBytes(32);
-            des.Mode = CipherMode.CBC;
-            byte[] encrypted = des.CreateEncryptor().TransformFinalBlock(original, 0, original.Length);
+            aes.Key = new Rfc2898DeriveBytes(key, salt, 10000).GetBytes(32);
+            aes.Mode = CipherMode.CBC;
+            byte[] encrypted = aes.CreateEncryptor().TransformFinalBlock(original, 0, original.Length);
             byte[] result = new byte[32 + encrypted.Length];
             salt.CopyTo(result, 0);
-            des.IV.CopyTo(result, 16);
+            aes.IV.CopyTo(result, 16);
             encrypted.CopyTo(result, 32);
             return result;
         }
@@ -98,15 +98,15 @@ namespace Common.DEncrypt
         #region overloading Decrypt method
         public static byte[] Decrypt(byte[] encrypted, byte[] key)
         {
-            Aes des = Aes.Create();
+            Aes aes = Aes.Create();
             byte[] salt = new byte[16];
             byte[] iv = new byte[16];
             Array.Copy(encrypted, 0, salt, 0, 16);
             Array.Copy(encrypted, 16, iv, 0, 16);
-            des.Key = new Rfc2898DeriveBytes(key, salt, 10000).GetBytes(32);
-            des.Mode = CipherMode.CBC;
-            des.IV = iv;
-            return des.CreateDecryptor().TransformFinalBlock(encrypted, 32, encrypted.Length - 32);
+            aes.Key = new Rfc2898DeriveBytes(key, salt, 10000).GetBytes(32);
+            aes.Mode = CipherMode.CBC;
+            aes.IV = iv;
+            return aes.CreateDecryptor().TransformFinalBlock(encrypted, 32, encrypted.Length - 32);
         }
         #endregion
 
