@@ -166,17 +166,17 @@ namespace ZentaZa
                     dsAreaServer.ReadXml("http://api2.ofpay.com/getareaserver.do?gameid=" + gameProductID);
                     if (dsAreaServer != null && dsAreaServer.Tables["ROW"] != null && dsAreaServer.Tables["ROW"].Rows.Count > 0)
                     {
-                        List<string> l = new List<string>();
+                        List<string> areas = new List<string>();
                         foreach (DataRow item in dsAreaServer.Tables["ROW"].Rows)
                         {
                             string area = item["AREA"].ToString();
-                            if (!l.Contains(area) && !string.IsNullOrEmpty(item["AREA"].ToString()))
+                            if (!areas.Contains(area) && !string.IsNullOrEmpty(item["AREA"].ToString()))
                             {
-                                ComBoxItem city = new ComBoxItem();
-                                city.Value = item["AREA"].ToString();
-                                city.Text = item["AREA"].ToString();
-                                this.comboBox2.Items.Add(city);
-                                l.Add(area);
+                                ComBoxItem areaItem = new ComBoxItem();
+                                areaItem.Value = item["AREA"].ToString();
+                                areaItem.Text = item["AREA"].ToString();
+                                this.comboBox2.Items.Add(areaItem);
+                                areas.Add(area);
                             }
                         }
                         if (this.comboBox2.Items.Count > 0)
@@ -301,10 +301,10 @@ namespace ZentaZa
                     this.comboBox2.Items.Clear();
                     foreach (var m in this.list)
                     {
-                        ComBoxItem city = new ComBoxItem();
-                        city.Value = m.V;
-                        city.Text = m.T;
-                        this.comboBox2.Items.Add(city);
+                        ComBoxItem areaItem = new ComBoxItem();
+                        areaItem.Value = m.V;
+                        areaItem.Text = m.T;
+                        this.comboBox2.Items.Add(areaItem);
                     }
                     if (this.comboBox2.Items.Count > 0)
                     {
@@ -375,10 +375,10 @@ namespace ZentaZa
                     this.comboBox2.Items.Clear();
                     foreach (var m in this.list)
                     {
-                        ComBoxItem city = new ComBoxItem();
-                        city.Value = m.V;
-                        city.Text = m.T;
-                        this.comboBox2.Items.Add(city);
+                        ComBoxItem areaItem = new ComBoxItem();
+                        areaItem.Value = m.V;
+                        areaItem.Text = m.T;
+                        this.comboBox2.Items.Add(areaItem);
                     }
                     if (this.comboBox2.Items.Count > 0)
                     {
@@ -420,10 +420,10 @@ namespace ZentaZa
                     {
                         if (!string.IsNullOrEmpty(item["SERVER"].ToString()))
                         {
-                            ComBoxItem city = new ComBoxItem();
-                            city.Value = item["SX"].ToString();
-                            city.Text = item["SERVER"].ToString();
-                            this.comboBox3.Items.Add(city);
+                            ComBoxItem serverItem = new ComBoxItem();
+                            serverItem.Value = item["SX"].ToString();
+                            serverItem.Text = item["SERVER"].ToString();
+                            this.comboBox3.Items.Add(serverItem);
                         }
                     }
                     if (this.comboBox3.Items.Count > 0)
@@ -455,10 +455,10 @@ namespace ZentaZa
                                 this.comboBox3.Items.Clear();
                                 foreach (var item in x.opt_data_array)
                                 {
-                                    ComBoxItem city = new ComBoxItem();
-                                    city.Value = item.v;
-                                    city.Text = item.t;
-                                    this.comboBox3.Items.Add(city);
+                                    ComBoxItem serverItem = new ComBoxItem();
+                                    serverItem.Value = item.v;
+                                    serverItem.Text = item.t;
+                                    this.comboBox3.Items.Add(serverItem);
                                 }
                                 this.comboBox3.SelectedIndex = 0;
                             }
@@ -487,8 +487,8 @@ namespace ZentaZa
                 bCount = Globals.SafeInt(buyCount, 0);
                 if (bCount > 0)
                 {
-                    int t = bCount % Globals.SafeInt(this.lblMinUnit.Text, 1);
-                    if (t > 0)
+                    int remainder = bCount % Globals.SafeInt(this.lblMinUnit.Text, 1);
+                    if (remainder > 0)
                     {
                         this.txtBuyCount.Text = "";
                         this.txtBuyCount.Focus();
@@ -539,14 +539,14 @@ namespace ZentaZa
             int nBuyCount = buyCount;
             // 分隔符统一为逗号
             strLimit = strLimit.Replace("，", ",").Replace("~", "-");
-            bool temp = false;
+            bool inLimit = false;
             // 分段限制
             if (strLimit.IndexOf(",") > 0)
             {
                 string[] amountParts = strLimit.Split(',');
                 foreach (string amtPart in amountParts)
                 {
-                    if (temp)
+                    if (inLimit)
                     {
                         break;
                     }
@@ -561,14 +561,14 @@ namespace ZentaZa
                         {
                             if (nBuyCount >= min && nBuyCount <= max)
                             {
-                                temp = true;
+                                inLimit = true;
                             }
                         }
                     }
                     // 个数限制
                     if (amtPart == nBuyCount.ToString())
                     {
-                        temp = true;
+                        inLimit = true;
                     }
                 }
             }
@@ -582,7 +582,7 @@ namespace ZentaZa
                 {
                     if (nBuyCount >= min && nBuyCount <= max)
                     {
-                        temp = true;
+                        inLimit = true;
                     }
                 }
             }
@@ -591,10 +591,10 @@ namespace ZentaZa
                 // 个数限制
                 if (Globals.SafeInt(strLimit, 0) == nBuyCount)
                 {
-                    temp = true;
+                    inLimit = true;
                 }
             }
-            return temp;
+            return inLimit;
         }
 
         /// <summary>

@@ -427,8 +427,8 @@ namespace ZentaZa
                 count = Globals.SafeInt(buyCount, 0);
                 if (count > 0)
                 {
-                    int i = count % Globals.SafeInt(lblMinUnit.Text, 1);
-                    if (i > 0)
+                    int remainder = count % Globals.SafeInt(lblMinUnit.Text, 1);
+                    if (remainder > 0)
                     {
                         txtBuyCount.Text = "";
                         txtBuyCount.Focus();
@@ -473,13 +473,13 @@ namespace ZentaZa
             string strLimit = limit;
             int userCount = buyCount;
             strLimit = strLimit.Replace("，", ",").Replace("~", "-");
-            bool fagflag = false;
+            bool inLimit = false;
             if (strLimit.IndexOf(",") > 0)
             {
                 string[] arr = strLimit.Split(',');
                 foreach (string str in arr)
                 {
-                    if (fagflag)
+                    if (inLimit)
                     {
                         break;
                     }
@@ -492,13 +492,13 @@ namespace ZentaZa
                         {
                             if (userCount >= num1 && userCount <= num2)
                             {
-                                fagflag = true;
+                                inLimit = true;
                             }
                         }
                     }
                     if (str == userCount.ToString())
                     {
-                        fagflag = true;
+                        inLimit = true;
                     }
                 }
             }
@@ -511,7 +511,7 @@ namespace ZentaZa
                 {
                     if (userCount >= num3 && userCount <= num4)
                     {
-                        fagflag = true;
+                        inLimit = true;
                     }
                 }
             }
@@ -519,10 +519,10 @@ namespace ZentaZa
             {
                 if (Globals.SafeInt(strLimit, 0) == userCount)
                 {
-                    fagflag = true;
+                    inLimit = true;
                 }
             }
-            return fagflag;
+            return inLimit;
         }
 
         #endregion
