@@ -600,7 +600,7 @@ namespace ZentaZa
         /// <summary>
         /// 显示进价
         /// </summary>
-        private void InitConfig()
+        private void SaveOptions()
         {
             if (chbIsShwowPrice.Checked)
             {
@@ -631,7 +631,7 @@ namespace ZentaZa
         /// <param name="e"></param>
         private void btnSub_Click(object sender, EventArgs e)
         {
-            InitConfig();
+            SaveOptions();
             if (comboBox1.SelectedItem == null || (comboBox1.SelectedItem as ComBoxItem).Value.ToString() == "-1")
             {
                 MessageBox.Show("请选择要充值的游戏类别！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -38,7 +38,7 @@ namespace ZentaZa
         #region 确定下单
         private void btnSure_Click(object sender, EventArgs e)
         {
-            InitConfig();
+            SaveOptions();
             btnSure.Enabled = false;
             if (Globals.ToDBC(txtReNum.Text.Trim()) != Globals.ToDBC(txtConfimNum.Text.Trim()))
             {
@@ -114,7 +114,7 @@ namespace ZentaZa
                         MessageBox.Show("提交成功！订单号：" + array[2]);
 
                         cbRechargeType.SelectedIndex = 0;
-                        IntiData();
+                        InitData();
                     }
                     else
                     {
@@ -136,7 +136,7 @@ namespace ZentaZa
         #endregion
 
         #region 初始化配置
-        private void InitConfig()
+        private void SaveOptions()
         {
             if (chbVoice.Checked)
             {
@@ -166,7 +166,7 @@ namespace ZentaZa
         #endregion
 
         #region 初始化页面
-        private void IntiData()
+        private void InitData()
         {
             txtReNum.Clear();
             txtConfimNum.Clear();
@@ -449,7 +449,7 @@ namespace ZentaZa
 
         private void cbRechargeType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            IntiData();
+            InitData();
         }
 
         private void txtReNum_Leave(object sender, EventArgs e)

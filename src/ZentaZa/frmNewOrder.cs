@@ -55,7 +55,7 @@ namespace ZentaZa
         {
             //验证
             #region
-            InitConfig();
+            SaveOptions();
             // The button is disabled before validation so a double click cannot submit twice.
             // Every early return below must re-enable it.
             btnSure.Enabled = false;
@@ -156,7 +156,7 @@ namespace ZentaZa
                         // On success the form is cleared and the submit button stays disabled
                         // until a new number and face value are entered. On failure, an error or
                         // a cancelled confirmation the button is re-enabled so the clerk can retry.
-                        IntiData();
+                        InitData();
                     }
                     else
                     {
@@ -182,7 +182,7 @@ namespace ZentaZa
         /// <summary>
         /// 保存系统设置
         /// </summary>
-        private void InitConfig()
+        private void SaveOptions()
         {
             // Both checkbox states are saved on every submit attempt, so they are restored the
             // next time the form opens.
@@ -209,7 +209,7 @@ namespace ZentaZa
       /// <summary>
       /// 控件数据初始化
       /// </summary>
-      private void IntiData()
+      private void InitData()
       {
           txtReNum.Clear();
           txtConfimNum.Clear();
@@ -557,7 +557,7 @@ namespace ZentaZa
        /// <param name="e"></param>
         private void cbRechargeType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            IntiData();
+            InitData();
         }
         /// <summary>
         ///根据号码显示所输入号码的归属地 

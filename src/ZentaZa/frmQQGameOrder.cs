@@ -531,7 +531,7 @@ namespace ZentaZa
         /// <summary>
         /// 初始选项配置
         /// </summary>
-        private void InitConfig()
+        private void SaveOptions()
         {
             if (chbVoice.Checked)
             {
@@ -566,7 +566,7 @@ namespace ZentaZa
         
         private void btnSub_Click(object sender, EventArgs e)
         {
-            InitConfig();
+            SaveOptions();
             if (comboBox1.SelectedItem == null || (comboBox1.SelectedItem as ComBoxItem).Value.ToString() == "-1")
             {
                 MessageBox.Show("请选择要充值的游戏类别！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
